@@ -12,8 +12,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraBars.Alerter;
 
-using SolvoRio.CE_EMS.DBSync;
-using SolvoRio.LiveService.DataRequest;
 
 
 namespace SolvoRio.eManifest_System

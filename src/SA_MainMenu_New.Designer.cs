@@ -11,12 +11,7 @@ using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Filter;
-using SolvoRio.Library.SQLBase;
-using SolvoRio.Library.BaseClass;
 using SolvoRio.Library.ControlForm;
-using SolvoRio.CE_EMS.ApplClass;
-using SolvoRio.EMS_Ocean.ArchiveRecord;
-using SolvoRio.Library.ShareClass;
 
 namespace SolvoRio.eManifest_System
 {

@@ -20,19 +20,15 @@ using DevExpress.XtraSplashScreen;
 
 using WK_Library = SolvoRio.Library_Resources;
 using SS_Library = SolvoRio.Library_Resources;
-using SQL_Library = SolvoRio.Library.SQLBase.SqlValueLinkClass;
 
 using SolvoRio.RA_Menu;
 using SolvoRio.Library.DBLayer;
 using WK_ControlFormBase = SolvoRio.Library.ControlForm.UIForm;
 using WK_StandardFormBase = SolvoRio.Library.StandardForm.UIForm2;
-using SolvoRio.Library.ShareClass;
 using SolvoRio.Library.StandardForm;
 using SolvoRio.RA_ApplClass;
 using SolvoRio.RA_ApplClass.EMS_SA;
 using SolvoRio.CELC.GeneralForm;
-using SolvoRio.LiveService.LivePartner;
-using SolvoRio.LiveService.ControlClass;
 using SolvoRio.RA_FieldName;
 using SolvoRio.RA_FieldName.LibraryTrx;
 using SolvoRio.RA_Resources.UI_Tools;
@@ -381,9 +377,9 @@ namespace SolvoRio.eManifest_System {
         private BarButtonItem HistoryEachOceanDoc;
 
         /// <summary>
-        /// Trx_DBLayer and _Profile start as null because nothing in this file assigns them.
+        /// Trx_DBLayer and _Profile are created with the form, so the licence check can fill them.
         /// </summary>
-        DBLayer_Value     Trx_DBLayer;
+        DBLayer_Value     Trx_DBLayer = new DBLayer_Value();
         /// <summary>
         /// The connection and dataset objects are created with the form, before the constructor
         /// body runs.
@@ -391,7 +387,7 @@ namespace SolvoRio.eManifest_System {
         DBLayer_Connection Trx_Connect      = new DBLayer_Connection();
         DataSet           Trx_Dataset      = new DataSet();
         EntityValue       UIType;
-        DBLayer_Value _Profile;
+        DBLayer_Value _Profile = new DBLayer_Value();
 
         CompanyInfo MyProfile_Info;
         /// <summary>

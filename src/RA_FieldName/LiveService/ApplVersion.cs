@@ -1,0 +1,6 @@
+namespace SolvoRio.RA_FieldName.LiveService {
+    public class ApplVersion {
+        public string Version;
+        public string Priority;
+    }
+}

@@ -1,0 +1,5 @@
+namespace SolvoRio.RA_Global {
+    public static class Integration {
+        public static bool EMS_Gateway;
+    }
+}

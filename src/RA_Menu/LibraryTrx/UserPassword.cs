@@ -1,0 +1,40 @@
+using System;
+using System.Data;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+using SolvoRio.RA_SQL.ConnectSQL;
+
+namespace SolvoRio.RA_Menu.LibraryTrx {
+    public static class UserPassword {
+        public static string UserTable = "SA_UserAccount";
+
+        /// <summary>
+        /// Signs the user in against the user account table. DEMO needs no password.
+        /// </summary>
+        public static bool SignIn(string _UserID, string _Password) {
+            string uName = null;
+            if (_UserID == "DEMO" && _Password == "") { uName = "DEMO"; }
+            else {
+                try {
+                    DataTable dtUser = ByAppConfig.GetTable("SELECT UserName FROM " + UserTable + " WHERE UserID = @p0 AND Password = @p1", _UserID, Hash(_Password));
+                    if (dtUser.Rows.Count > 0) { uName = dtUser.Rows[0][0].ToString(); }
+                } catch (Exception) { }
+            }
+            if (uName == null) { return false; }
+            RA_Global.UserAccount.Local.UserID = _UserID;
+            RA_Global.UserAccount.Local.UserName = uName;
+            return true;
+        }
+
+        public static string Hash(string _Password) {
+            using (SHA256 sha = SHA256.Create()) {
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(_Password))).Replace("-", "");
+            }
+        }
+
+        public static void UserAccount(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void ChangePassword(Form _Owner) { throw new NotImplementedException("issue 4"); }
+        public static void DisplayUserInfo(Form _Owner) { throw new NotImplementedException("issue 4"); }
+    }
+}

@@ -1,0 +1,5 @@
+namespace SolvoRio.RA_Resources.UI_Tools {
+    public class EntityValue {
+        public string Color_Theme = "DevExpress Style";
+    }
+}
