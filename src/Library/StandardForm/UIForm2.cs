@@ -67,6 +67,22 @@ namespace SolvoRio.Library.StandardForm {
             return frm;
         }
 
+        /// <summary>
+        /// Opens the read-only grid over _Table, a table that comes from elsewhere than SQL
+        /// (e.g. the live service).
+        /// </summary>
+        public static UIForm2 Show_Table(Form _Owner, string _Caption, DataTable _Table) {
+            UIForm2 frm = new UIForm2(_Owner, _Caption);
+            frm.Table = _Table;
+            frm.Grid.ReadOnly = true;
+            frm.Grid.AllowUserToAddRows = false;
+            frm.Grid.AllowUserToDeleteRows = false;
+            frm.ToolBar.Items.Add("Close", null, (s, e) => frm.Close());
+            frm.Grid.DataSource = _Table;
+            frm.Show();
+            return frm;
+        }
+
         public void Load_Table() {
             if (SQL_Query != null) {
                 Table = ByAppConfig.GetTable("SELECT * FROM (" + SQL_Query + ") q WHERE CAST(" + Filter_Column + " AS text) LIKE @p0", "%" + Filter_Text.Text.Trim() + "%");

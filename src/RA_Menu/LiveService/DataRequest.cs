@@ -1,10 +1,29 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
+using SolvoRio.RA_LiveServices;
+using SolvoRio.RA_Resources.UI_Tools;
 
 namespace SolvoRio.RA_Menu.LiveService {
     public static class DataRequest {
-        public static void Vessel_Profile(Form _Owner) { throw new NotImplementedException("issue 7"); }
+        /// <summary>
+        /// Asks a vessel ID or name and shows its live profile, or says that none was found.
+        /// </summary>
+        public static void Vessel_Profile(Form _Owner) {
+            string uCaption = "Live Vessel Profile";
+            string uVessel = Input_Box.Show(uCaption, "Vessel ID or name");
+            if (string.IsNullOrEmpty(uVessel)) { return; }
+            DataSet dsTable = Live_Request.Ask(uCaption, "VesselProfile", "Vessel_ID", uVessel);
+            if (dsTable == null) { return; }
+            if (dsTable.Tables[0].Rows.Count == 0) {
+                dsTable = Live_Request.Ask(uCaption, "VesselProfile", "Vessel_Name", uVessel);
+                if (dsTable == null) { return; }
+            }
+            if (dsTable.Tables[0].Rows.Count == 0) {
+                MessageBox.Show(_Owner, "No vessel profile found for " + uVessel + ".", uCaption);
+                return;
+            }
+            UIForm2.Show_Table(_Owner, uCaption + " - " + uVessel, dsTable.Tables[0]);
+        }
     }
 }
