@@ -1,1 +1,0 @@
-namespace DevExpress.Utils.Svg { public class SvgImage { } }
