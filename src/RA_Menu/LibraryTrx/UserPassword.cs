@@ -3,6 +3,7 @@ using System.Data;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
+using SolvoRio.Library.DBLayer;
 using SolvoRio.RA_SQL.ConnectSQL;
 
 namespace SolvoRio.RA_Menu.LibraryTrx {
@@ -10,7 +11,8 @@ namespace SolvoRio.RA_Menu.LibraryTrx {
         public static string UserTable = "SA_UserAccount";
 
         /// <summary>
-        /// Signs the user in against the user account table. DEMO needs no password.
+        /// Signs the user in against the user account table. DEMO needs no password. The
+        /// company record, when there is one, names the company the user works for.
         /// </summary>
         public static bool SignIn(string _UserID, string _Password) {
             string uName = null;
@@ -24,6 +26,10 @@ namespace SolvoRio.RA_Menu.LibraryTrx {
             if (uName == null) { return false; }
             RA_Global.UserAccount.Local.UserID = _UserID;
             RA_Global.UserAccount.Local.UserName = uName;
+            if (RA_CheckRecord.LibraryTrx.ControlTable.SystemTable(RA_ApplClass.EMS_SA.ControlTable.ProfileInfo)) {
+                DBLayer_Value _Profile = new DBLayer_Value { DBConnect = ByAppConfig.Open(), SQL_Table = RA_ApplClass.EMS_SA.ControlTable.ProfileInfo };
+                using (_Profile.DBConnect.SQL_Connection) { RA_GetRecord.LibraryTrx.SystemControl.CompanyInfo(_Profile); }
+            }
             return true;
         }
 
