@@ -19,6 +19,7 @@ namespace SolvoRio.Library.StandardForm {
         public ToolStripTextBox Filter_Text = new ToolStripTextBox();
         public string SQL_Table;
         public string Key_Column = "Code";
+        public string Password_Column;
         string SQL_Query;
         string Filter_Column;
 
@@ -33,12 +34,14 @@ namespace SolvoRio.Library.StandardForm {
         }
 
         /// <summary>
-        /// Opens the editable grid over _Table, keyed by _Key.
+        /// Opens the editable grid over _Table, keyed by _Key. A _Password column is never shown:
+        /// the grid's blank "New_Password" column takes a new one, stored hashed on Save.
         /// </summary>
-        public static UIForm2 Open(Form _Owner, string _Caption, string _Table, string _Key = "Code") {
+        public static UIForm2 Open(Form _Owner, string _Caption, string _Table, string _Key = "Code", string _Password = null) {
             UIForm2 frm = new UIForm2(_Owner, _Caption);
             frm.SQL_Table = _Table;
             frm.Key_Column = _Key;
+            frm.Password_Column = _Password;
             frm.ToolBar.Items.Add("New", null, (s, e) => frm.New_Row());
             frm.ToolBar.Items.Add("Save", null, (s, e) => frm.Save());
             frm.ToolBar.Items.Add("Delete", null, (s, e) => frm.Delete_Row());
@@ -73,7 +76,12 @@ namespace SolvoRio.Library.StandardForm {
             } else {
                 Table = ByAppConfig.GetTable("SELECT * FROM " + SQL_Table + " ORDER BY 1");
             }
+            if (Password_Column != null) { Table.Columns.Add("New_Password"); }
             Grid.DataSource = Table;
+            if (Password_Column != null) {
+                Grid.Columns[Table.Columns[Password_Column].ColumnName].Visible = false;
+                Grid.Columns["New_Password"].HeaderText = Password_Column;
+            }
         }
 
         public void New_Row() {
@@ -97,6 +105,11 @@ namespace SolvoRio.Library.StandardForm {
                 string uKey = row[Key_Column].ToString().Trim();
                 if (uKey == "") { MessageBox.Show(Key_Column + " cannot be empty.", Text); return false; }
                 if (aRow.Count(r => r[Key_Column].ToString().Trim() == uKey) > 1) { MessageBox.Show(Key_Column + " " + uKey + " already exists.", Text); return false; }
+            }
+            if (Password_Column != null) {
+                foreach (DataRow row in aRow.Where(r => r["New_Password"].ToString() != "")) {
+                    row[Password_Column] = RA_Menu.LibraryTrx.UserPassword.Hash(row["New_Password"].ToString());
+                }
             }
             DBLayer_Connection _Connect = ByAppConfig.Open();
             using (_Connect.SQL_Connection)

@@ -33,7 +33,7 @@ namespace SolvoRio.RA_Menu.LibraryTrx {
             }
         }
 
-        public static void UserAccount(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void UserAccount(Form _Owner) { SolvoRio.Library.StandardForm.UIForm2.Open(_Owner, "User Account Login", UserTable, "UserID", "Password"); }
         public static void ChangePassword(Form _Owner) { throw new NotImplementedException("issue 4"); }
         public static void DisplayUserInfo(Form _Owner) { throw new NotImplementedException("issue 4"); }
     }

@@ -1,10 +1,8 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
 
 namespace SolvoRio.RA_Menu.SMK_Center {
     public static class General {
-        public static void CustomsStation(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void CustomsStation(Form _Owner) { UIForm2.Open(_Owner, "Customs Station", "CustomsStation"); }
     }
 }

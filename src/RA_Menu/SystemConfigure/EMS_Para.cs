@@ -1,10 +1,8 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
 
 namespace SolvoRio.RA_Menu.SystemConfigure {
     public static class EMS_Para {
-        public static void SA(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void SA(Form _Owner) { UIForm2.Open(_Owner, "Parameter Value", "SA_ParaValue"); }
     }
 }

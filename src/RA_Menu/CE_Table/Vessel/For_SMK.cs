@@ -1,10 +1,8 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
 
 namespace SolvoRio.RA_Menu.CE_Table.Vessel {
     public static class For_SMK {
-        public static void Vessel_Type(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void Vessel_Type(Form _Owner) { UIForm2.Open(_Owner, "SMK Vessel Type", "SMK_VesselType"); }
     }
 }

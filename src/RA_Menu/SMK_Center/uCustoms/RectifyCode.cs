@@ -1,11 +1,9 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
 
 namespace SolvoRio.RA_Menu.SMK_Center.uCustoms {
     public static class RectifyCode {
-        public static void CancelReason(Form _Owner) { throw new NotImplementedException("issue 3"); }
-        public static void AmendReason(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void CancelReason(Form _Owner) { UIForm2.Open(_Owner, "Cancel Reason", "CancelReason"); }
+        public static void AmendReason(Form _Owner) { UIForm2.Open(_Owner, "Amend Reason", "AmendReason"); }
     }
 }

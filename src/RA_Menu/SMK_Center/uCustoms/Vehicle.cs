@@ -1,12 +1,10 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
 
 namespace SolvoRio.RA_Menu.SMK_Center.uCustoms {
     public static class Vehicle {
-        public static void VehicleType(Form _Owner) { throw new NotImplementedException("issue 3"); }
-        public static void BrandType(Form _Owner) { throw new NotImplementedException("issue 3"); }
-        public static void ModelType(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void VehicleType(Form _Owner) { UIForm2.Open(_Owner, "Vehicle Type", "VehicleType"); }
+        public static void BrandType(Form _Owner) { UIForm2.Open(_Owner, "Vehicle Brand", "BrandType"); }
+        public static void ModelType(Form _Owner) { UIForm2.Open(_Owner, "Vehicle Model", "ModelType"); }
     }
 }

@@ -1,12 +1,10 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.StandardForm;
 
 namespace SolvoRio.RA_Menu.SMK_Table.uCustoms {
     public static class Container {
-        public static void CT_KindType(Form _Owner) { throw new NotImplementedException("issue 3"); }
-        public static void CT_GoodsType(Form _Owner) { throw new NotImplementedException("issue 3"); }
-        public static void CT_LoadType(Form _Owner) { throw new NotImplementedException("issue 3"); }
+        public static void CT_KindType(Form _Owner) { UIForm2.Open(_Owner, "Kind Type", "CT_KindType"); }
+        public static void CT_GoodsType(Form _Owner) { UIForm2.Open(_Owner, "Goods Type", "CT_GoodsType"); }
+        public static void CT_LoadType(Form _Owner) { UIForm2.Open(_Owner, "Load Type", "CT_LoadType"); }
     }
 }
