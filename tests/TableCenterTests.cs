@@ -96,17 +96,17 @@ namespace eManifest_SA.Tests {
             Assert.Same(_Main, frm.MdiParent);
             Assert.True(frm.Visible);
             Assert.Equal(_Table, frm.SQL_Table);
-            Assert.Equal("Row of " + _Table, frm.Table.Rows.Cast<DataRow>().Single()[1]);
+            Assert.Equal("Row of " + _Table, frm.Grid.Rows[0].Cells[1].Value);
         }
 
         [Fact]
         public void New_Row_Saved_Is_Read_Back_After_Reopening() {
             UIForm2 frm = Open("Country_MenuItem_ItemClick");
-            frm.Table.Rows.Add("MY", "Malaysia");
-            frm.Table.Rows.Add("SG", "Singapore");
+            frm.Grid.Rows.Add("MY", "Malaysia");
+            frm.Grid.Rows.Add("SG", "Singapore");
             Assert.True(frm.Save());
             frm = Open("Country_MenuItem_ItemClick");
-            Assert.Equal(new[] { "MY Malaysia", "SG Singapore" }, frm.Table.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+            Assert.Equal(new[] { "MY Malaysia", "SG Singapore" }, frm.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value + " " + r.Cells[1].Value));
         }
 
         [Fact]
@@ -127,9 +127,9 @@ namespace eManifest_SA.Tests {
         public void Empty_Or_Duplicate_Code_Is_Refused_And_Nothing_Written(string _Code, string _Message) {
             ByAppConfig.Execute("INSERT INTO CT_KindType VALUES ('AA', 'Kind A')");
             UIForm2 frm = Open("CTKindType_MenuItem_ItemClick");
-            frm.Table.Rows[0][1] = "Changed";
-            frm.Table.Rows.Add("BB", "Kind B");
-            frm.Table.Rows.Add((object)_Code ?? DBNull.Value, "Bad");
+            frm.Grid.Rows[0].Cells[1].Value = "Changed";
+            frm.Grid.Rows.Add("BB", "Kind B");
+            frm.Grid.Rows.Add(_Code, "Bad");
             bool lSaved = true;
             List<string> aMsg = UiHelper.Answer(() => lSaved = frm.Save(), DialogResult.OK);
             Assert.False(lSaved);
@@ -141,19 +141,14 @@ namespace eManifest_SA.Tests {
         [Fact]
         public void User_Password_Is_Stored_Hashed_And_Never_Shown() {
             UIForm2 frm = Open("UserAccount_Menu_ItemClick");
-            DataRow row = frm.Table.NewRow();
-            row["UserID"] = "ALI";
-            row["UserName"] = "Ali";
-            row["New_Password"] = "secret";
-            frm.Table.Rows.Add(row);
+            frm.Grid.Rows.Add("ALI", "Ali", "secret");
             Assert.True(frm.Save());
             Assert.Equal(UserPassword.Hash("secret"), ByAppConfig.GetTable("SELECT Password FROM SA_UserAccount WHERE UserID = 'ALI'").Rows[0][0]);
 
             frm = Open("UserAccount_Menu_ItemClick");
             DataGridViewRow rGrid = frm.Grid.Rows[0];
-            Assert.DoesNotContain(rGrid.Cells.Cast<DataGridViewCell>(), c => c.Visible && UserPassword.Hash("secret").Equals(c.Value));
-            Assert.Contains(rGrid.Cells.Cast<DataGridViewCell>(), c => c.Visible && c.OwningColumn.HeaderText == "Password" && c.FormattedValue.ToString() == "");
-            frm.Table.Rows[0]["UserName"] = "Ali Bin Abu";
+            Assert.Equal("ALI|Ali|", string.Join("|", rGrid.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
+            rGrid.Cells[1].Value = "Ali Bin Abu";
             Assert.True(frm.Save());
             DataRow rUser = ByAppConfig.GetTable("SELECT UserName, Password FROM SA_UserAccount").Rows[0];
             Assert.Equal("Ali Bin Abu " + UserPassword.Hash("secret"), rUser[0] + " " + rUser[1]);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -28,14 +29,13 @@ namespace SolvoRio.Library.StandardForm {
             MdiParent = _Owner;
             Size = new Size(800, 500);
             Grid.Dock = DockStyle.Fill;
-            Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(Grid);
             Controls.Add(ToolBar);
         }
 
         /// <summary>
-        /// Opens the editable grid over _Table, keyed by _Key. A _Password column is never shown:
-        /// the grid's blank "New_Password" column takes a new one, stored hashed on Save.
+        /// Opens the editable grid over _Table, keyed by _Key. A _Password column is shown blank;
+        /// a value typed there is stored hashed, a blank one keeps the stored hash.
         /// </summary>
         public static UIForm2 Open(Form _Owner, string _Caption, string _Table, string _Key = "Code", string _Password = null) {
             UIForm2 frm = new UIForm2(_Owner, _Caption);
@@ -76,12 +76,16 @@ namespace SolvoRio.Library.StandardForm {
             } else {
                 Table = ByAppConfig.GetTable("SELECT * FROM " + SQL_Table + " ORDER BY 1");
             }
-            if (Password_Column != null) { Table.Columns.Add("New_Password"); }
-            Grid.DataSource = Table;
-            if (Password_Column != null) {
-                Grid.Columns[Table.Columns[Password_Column].ColumnName].Visible = false;
-                Grid.Columns["New_Password"].HeaderText = Password_Column;
+            // The grid is filled unbound (each row's Tag is its DataRow): Mono's bound grid loses edits.
+            Grid.Rows.Clear();
+            Grid.Columns.Clear();
+            foreach (DataColumn col in Table.Columns) { Grid.Columns.Add(col.ColumnName, col.ColumnName); }
+            foreach (DataRow row in Table.Rows) {
+                object[] aValue = row.ItemArray;
+                if (Password_Column != null) { aValue[Table.Columns[Password_Column].Ordinal] = ""; }
+                Grid.Rows[Grid.Rows.Add(aValue)].Tag = row;
             }
+            Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         public void New_Row() {
@@ -99,17 +103,26 @@ namespace SolvoRio.Library.StandardForm {
         /// </summary>
         public bool Save() {
             Grid.EndEdit();
-            BindingContext[Table].EndCurrentEdit();
-            DataRow[] aRow = Table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+            Table.RejectChanges();
+            List<DataRow> aKept = new List<DataRow>();
+            foreach (DataGridViewRow rGrid in Grid.Rows) {
+                if (rGrid.IsNewRow) { continue; }
+                DataRow row = rGrid.Tag as DataRow ?? Table.Rows.Add();
+                foreach (DataColumn col in Table.Columns) {
+                    object oValue = rGrid.Cells[col.Ordinal].Value;
+                    if (oValue == null || oValue.ToString() == "") { oValue = DBNull.Value; }
+                    if (col.ColumnName.Equals(Password_Column, StringComparison.OrdinalIgnoreCase)) {
+                        if (oValue != DBNull.Value) { row[col] = RA_Menu.LibraryTrx.UserPassword.Hash(oValue.ToString()); }
+                    } else if (!row[col].Equals(oValue)) { row[col] = oValue; }
+                }
+                aKept.Add(row);
+            }
+            foreach (DataRow row in Table.Rows.Cast<DataRow>().Except(aKept).ToArray()) { row.Delete(); }
+            DataRow[] aRow = aKept.ToArray();
             foreach (DataRow row in aRow) {
                 string uKey = row[Key_Column].ToString().Trim();
                 if (uKey == "") { MessageBox.Show(Key_Column + " cannot be empty.", Text); return false; }
                 if (aRow.Count(r => r[Key_Column].ToString().Trim() == uKey) > 1) { MessageBox.Show(Key_Column + " " + uKey + " already exists.", Text); return false; }
-            }
-            if (Password_Column != null) {
-                foreach (DataRow row in aRow.Where(r => r["New_Password"].ToString() != "")) {
-                    row[Password_Column] = RA_Menu.LibraryTrx.UserPassword.Hash(row["New_Password"].ToString());
-                }
             }
             DBLayer_Connection _Connect = ByAppConfig.Open();
             using (_Connect.SQL_Connection)
