@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Npgsql;
 
@@ -41,6 +42,10 @@ namespace SolvoRio.RA_Menu.ConfigureTrx {
             rSetting.ConnectionString = rBuilder.ConnectionString;
             rConfig.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("connectionStrings");
+            // Mono's RefreshSection does nothing: drop its cached configuration so that
+            // RA_SQL.ConnectSQL.ByAppConfig reads the saved file at once.
+            object oSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            oSystem?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(oSystem, null);
 
             string uResult = "Saved. The connection opens.";
             try {
