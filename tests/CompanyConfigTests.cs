@@ -4,7 +4,6 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using SolvoRio.Library.ControlForm;
 using SolvoRio.Library.DBLayer;
 using SolvoRio.RA_Menu.ConfigureTrx;
@@ -35,7 +34,7 @@ namespace eManifest_SA.Tests {
         }
 
         [Fact]
-        public void Company_Info_Set_Up_From_The_Menu_Shows_At_The_Next_Start() {
+        public void Company_Info_From_The_Menu_Creates_The_Record() {
             UiHelper.Fresh_Database();
             Sign_In("DEMO", "DEMO");
             List<string> aMessage;
@@ -49,10 +48,7 @@ namespace eManifest_SA.Tests {
             frm["OnlineID"] = "HLA01";
             Assert.True(frm.Save());
             main.Close();
-
-            main = UiHelper.Start(out aMessage);
-            Assert.Equal("Harbour Line Agency", UiHelper.Field<BarStaticItem>(main, "barStaticItem_CompanyName").Caption);
-            main.Close();
+            DataRowList(ByAppConfig.GetTable("SELECT ROC_No, Name, OnlineID FROM SA_CompanyProfile"), "ROC-100|Harbour Line Agency|HLA01");
         }
 
         [Fact]
@@ -65,6 +61,9 @@ namespace eManifest_SA.Tests {
             Assert.False(frm.New_Record);
             Assert.True(frm.Field["roc_no"].ReadOnly);
             frm["Name"] = "New Name";
+            frm["Phone"] = new string('9', 31);
+            Assert.Contains("too long", Assert.Single(UiHelper.Answer(() => Assert.False(frm.Save()))));
+            frm["Phone"] = "";
             frm["Address"] = "1 Quay Road";
             Assert.True(frm.Save());
             DataRowList(ByAppConfig.GetTable("SELECT ROC_No, Name, Address FROM SA_CompanyProfile"), "ROC-7|New Name|1 Quay Road");

@@ -81,12 +81,14 @@ namespace SolvoRio.Library.ControlForm {
                 } catch (Exception) { uError = col.ColumnName + ": " + uText + " is not a valid value."; }
             }
             if (uError != null) { MessageBox.Show(uError, Text); return false; }
-            if (New_Record) {
-                ByAppConfig.Execute("INSERT INTO " + SQL_Table + " (" + string.Join(", ", aColumn) + ") VALUES (" + string.Join(", ", aColumn.Select((c, i) => "@p" + i)) + ")", aValue.ToArray());
-            } else {
-                aValue.Add(uKey);
-                ByAppConfig.Execute("UPDATE " + SQL_Table + " SET " + string.Join(", ", aColumn.Select((c, i) => c + " = @p" + i)) + " WHERE " + Key_Column + " = @p" + aColumn.Count, aValue.ToArray());
-            }
+            try {
+                if (New_Record) {
+                    ByAppConfig.Execute("INSERT INTO " + SQL_Table + " (" + string.Join(", ", aColumn) + ") VALUES (" + string.Join(", ", aColumn.Select((c, i) => "@p" + i)) + ")", aValue.ToArray());
+                } else {
+                    aValue.Add(uKey);
+                    ByAppConfig.Execute("UPDATE " + SQL_Table + " SET " + string.Join(", ", aColumn.Select((c, i) => c + " = @p" + i)) + " WHERE " + Key_Column + " = @p" + aColumn.Count, aValue.ToArray());
+                }
+            } catch (Npgsql.PostgresException ex) { MessageBox.Show(ex.MessageText, Text); return false; }
             New_Record = false;
             Field[Key_Column.ToLower()].ReadOnly = true;
             if (Record_Saved != null) { Record_Saved(this, EventArgs.Empty); }
