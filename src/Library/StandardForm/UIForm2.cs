@@ -30,6 +30,7 @@ namespace SolvoRio.Library.StandardForm {
             Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(Grid);
             Controls.Add(ToolBar);
+            Shown += (s, e) => Grid.AutoResizeColumns();
         }
 
         /// <summary>
@@ -60,6 +61,7 @@ namespace SolvoRio.Library.StandardForm {
             frm.Grid.AllowUserToDeleteRows = false;
             frm.ToolBar.Items.Add(new ToolStripLabel(_FilterColumn));
             frm.ToolBar.Items.Add(frm.Filter_Text);
+            frm.Filter_Text.TextBox.MinimumSize = new Size(150, 0);    // Mono sizes an empty one to nothing
             frm.ToolBar.Items.Add("Find", null, (s, e) => frm.Load_Table());
             frm.ToolBar.Items.Add("Close", null, (s, e) => frm.Close());
             frm.Load_Table();
@@ -74,6 +76,7 @@ namespace SolvoRio.Library.StandardForm {
                 Table = ByAppConfig.GetTable("SELECT * FROM " + SQL_Table + " ORDER BY 1");
             }
             Grid.DataSource = Table;
+            Grid.AutoResizeColumns();
         }
 
         public void New_Row() {

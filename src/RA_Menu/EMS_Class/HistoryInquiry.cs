@@ -15,7 +15,7 @@ namespace SolvoRio.RA_Menu.EMS_Class {
                 + " UNION ALL SELECT 'Ocean Doc', SCN_No, Doc_No, Shipper || ' / ' || Consignee, Status, Ref_No, NULL FROM OceanDoc_Hist"
                 + " UNION ALL SELECT 'Submission ' || COALESCE(s.Msg_Type, ''), COALESCE(s.SCN_No, d.SCN_No), COALESCE(s.Doc_No, ''), s.Errors, s.Status, s.Ref_No, s.Submit_Time"
                 + " FROM SA_Submission_Hist s LEFT JOIN OceanDoc_Hist d ON d.Doc_No = s.Doc_No"
-                + " ORDER BY 2, 7, 3", "SCN_No");
+                + " ORDER BY 2, 1, 7, 3", "SCN_No");
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace SolvoRio.RA_Menu.EMS_Class {
                 "SELECT 'Ocean Doc' AS Record, Doc_No, SCN_No, Shipper || ' / ' || Consignee AS Detail, Status, Ref_No, NULL::timestamp AS Date_Time FROM OceanDoc_Hist"
                 + " UNION ALL SELECT 'Rectify ' || COALESCE(r.Rectify_Type, ''), r.Doc_No, d.SCN_No, r.Reason_Code, r.Status, r.Ref_No, NULL FROM OceanRectify_Hist r LEFT JOIN OceanDoc_Hist d ON d.Doc_No = r.Doc_No"
                 + " UNION ALL SELECT 'Submission ' || COALESCE(Msg_Type, ''), Doc_No, SCN_No, Errors, Status, Ref_No, Submit_Time FROM SA_Submission_Hist WHERE Doc_No IS NOT NULL"
-                + " ORDER BY 2, 7, 1", "Doc_No");
+                + " ORDER BY 2, 1, 7", "Doc_No");
         }
     }
 }
