@@ -1,10 +1,33 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using System.Xml.Linq;
+using SolvoRio.RA_ShareTool.Network;
+using SolvoRio.RA_SQL.ConnectSQL;
 
 namespace SolvoRio.RA_Menu.JourneySCN {
     public static class SubmitTrx {
-        public static void NewSCN(Form _Owner) { throw new NotImplementedException("issue 5"); }
+        static readonly string[] aField = { "SCN_No", "Vessel_ID", "Vessel_Name", "Voyage_No", "Call_Sign", "Port_Code", "Purpose_Call", "ETA", "ETD" };
+
+        /// <summary>
+        /// Submits one journey not yet accepted to the customs gateway (SCN message) and marks it
+        /// Accepted or Rejected; the gateway unreachable leaves it as it was.
+        /// </summary>
+        public static void NewSCN(Form _Owner) {
+            const string uCaption = "Submit Journey (SCN)";
+            string uSCN = SCN_Entry.Pick_Journey(_Owner, uCaption, "Accepted");
+            if (uSCN == null) { return; }
+            DataRow rJourney = ByAppConfig.GetTable("SELECT * FROM JourneySCN WHERE SCN_No = @p0", uSCN).Rows[0];
+            string uXML = uCustomsGateway.Message("SCN", new XElement("Journey", aField.Select(f => new XElement(f,
+                rJourney[f] is DateTime ? ((DateTime)rJourney[f]).ToString("yyyy-MM-ddTHH:mm:ss") : rJourney[f].ToString()))));
+            string uRef_No, uErrors;
+            string uStatus = uCustomsGateway.Submit("SCN", uSCN, null, uXML, out uRef_No, out uErrors);
+            if (uStatus == null) { MessageBox.Show(uCustomsGateway.Unreachable_Text, uCaption); return; }
+            ByAppConfig.Execute("UPDATE JourneySCN SET Status = @p0, Ref_No = @p1 WHERE SCN_No = @p2", uStatus, uRef_No, uSCN);
+            MessageBox.Show(uStatus == "Accepted"
+                ? "Journey " + uSCN + " accepted. Reference no: " + uRef_No
+                : "Journey " + uSCN + " " + uStatus + ":" + Environment.NewLine + uErrors, uCaption);
+        }
     }
 }
