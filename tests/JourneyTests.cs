@@ -1,0 +1,167 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using SolvoRio.eManifest_System;
+using SolvoRio.Library.ControlForm;
+using SolvoRio.Library.StandardForm;
+using SolvoRio.RA_Menu.JourneySCN;
+using SolvoRio.RA_SQL.ConnectSQL;
+using Xunit;
+
+namespace eManifest_SA.Tests {
+    /// <summary>Issue 5: journey (SCN) entry, submission to the customs gateway stand-in, status and tracking.</summary>
+    public class JourneyTests : IDisposable {
+        readonly SA_MainMenu_New main;
+        Process gateway;
+
+        public JourneyTests() {
+            UiHelper.Fresh_Database();
+            main = UiHelper.Start(out _);
+        }
+
+        public void Dispose() {
+            UiHelper.Close_Mdi(main);
+            main.Close();
+            main.Dispose();
+            if (gateway != null && !gateway.HasExited) { gateway.Kill(); gateway.WaitForExit(); }
+        }
+
+        /// <summary>Starts the stand-in on the App.config URL and waits until it answers.</summary>
+        void Start_Gateway() {
+            string uURL = System.Configuration.ConfigurationManager.AppSettings["uCustomsGateway_URL"];
+            string uExe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe"));
+            gateway = Process.Start(new ProcessStartInfo("mono", "\"" + uExe + "\" " + uURL) { UseShellExecute = false });
+            for (int i = 0; i < 100; i++) {
+                try { using (WebClient web = new WebClient()) { web.DownloadString(uURL); } }
+                catch (WebException ex) { if (ex.Response != null) { return; } }
+                System.Threading.Thread.Sleep(100);
+            }
+            throw new Exception("The gateway stand-in did not start.");
+        }
+
+        /// <summary>Answers the journey pick list by choosing _SCN.</summary>
+        static Func<Form, DialogResult> Pick(string _SCN) {
+            return f => {
+                DataGridView grid = ((PickRecord)f).Grid;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["SCN_No"].ToString() == _SCN).Cells[0];
+                return DialogResult.OK;
+            };
+        }
+
+        static void Add_Journey(string _SCN, string _ETA, string _ETD, string _Status = null) {
+            ByAppConfig.Execute("INSERT INTO JourneySCN (SCN_No, Vessel_ID, Vessel_Name, Voyage_No, Call_Sign, Port_Code, Purpose_Call, ETA, ETD, Status) VALUES (@p0, 'V9', 'Sea Star', '012E', '9VAB', 'MYPKG', 'L', @p1, @p2, @p3)",
+                _SCN, DateTime.Parse(_ETA), DateTime.Parse(_ETD), _Status);
+        }
+
+        static DataRow Journey(string _SCN) {
+            return ByAppConfig.GetTable("SELECT * FROM JourneySCN WHERE SCN_No = @p0", _SCN).Rows.Cast<DataRow>().SingleOrDefault();
+        }
+
+        T Top<T>() where T : Form {
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
+        [Fact]
+        public void New_Entry_Saves_A_Journey() {
+            UiHelper.Click(main, "NewVAN_MenuItem_ItemClick");
+            UIForm frm = Top<UIForm>();
+            Assert.True(frm.Field["status"].ReadOnly && frm.Field["ref_no"].ReadOnly);
+            frm["SCN_No"] = "SCN001";
+            frm["Vessel_Name"] = "Sea Star";
+            frm["ETA"] = "2026-03-01 08:00";
+            frm["ETD"] = "2026-03-02 18:00";
+            frm.btnSave.PerformClick();
+            DataRow r = Journey("SCN001");
+            Assert.Equal("Sea Star", r["Vessel_Name"]);
+            Assert.Equal(new DateTime(2026, 3, 2, 18, 0, 0), r["ETD"]);
+            Assert.Equal(DBNull.Value, r["Status"]);
+        }
+
+        [Fact]
+        public void Copy_Keeps_The_Fields_But_Not_The_SCN_No() {
+            Add_Journey("SCN001", "2026-03-01 08:00", "2026-03-02 18:00", "Accepted");
+            UiHelper.Answer(() => UiHelper.Click(main, "CopyVAN_MenuItem_ItemClick"), Pick("SCN001"));
+            UIForm frm = Top<UIForm>();
+            Assert.True(frm.New_Record);
+            Assert.Equal("", frm["SCN_No"]);
+            Assert.Equal("", frm["Status"]);
+            Assert.Equal("Sea Star", frm["Vessel_Name"]);
+            Assert.Equal("2026-03-02 18:00", frm["ETD"]);
+            frm["SCN_No"] = "SCN002";
+            Assert.True(frm.Save());
+            Assert.Equal("012E", Journey("SCN002")["Voyage_No"]);
+            Assert.Equal(DBNull.Value, Journey("SCN002")["Status"]);
+        }
+
+        [Fact]
+        public void A_Submitted_Journey_Refuses_Edit_And_Delete() {
+            Add_Journey("SCN001", "2026-03-01 08:00", "2026-03-02 18:00", "Accepted");
+            Add_Journey("SCN002", "2026-03-01 08:00", "2026-03-02 18:00", "Rejected");
+            var aText = UiHelper.Answer(() => UiHelper.Click(main, "VANEdit_MenuItem_ItemClick"), Pick("SCN001"), DialogResult.OK);
+            Assert.Contains(aText, t => t.Contains("SCN001 has been submitted; it cannot be edited."));
+            Assert.Empty(main.MdiChildren.OfType<UIForm>());
+            aText = UiHelper.Answer(() => UiHelper.Click(main, "VANDelete_MenuItem_ItemClick"), Pick("SCN001"), DialogResult.OK);
+            Assert.Contains(aText, t => t.Contains("cannot be deleted"));
+            Assert.NotNull(Journey("SCN001"));
+
+            // A rejected journey is not submitted: it is edited and deleted.
+            UiHelper.Answer(() => UiHelper.Click(main, "VANEdit_MenuItem_ItemClick"), Pick("SCN002"));
+            UIForm frm = Top<UIForm>();
+            frm["Voyage_No"] = "013E";
+            Assert.True(frm.Save());
+            Assert.Equal("013E", Journey("SCN002")["Voyage_No"]);
+            UiHelper.Answer(() => UiHelper.Click(main, "VANDelete_MenuItem_ItemClick"), Pick("SCN002"), DialogResult.Yes, DialogResult.OK);
+            Assert.Null(Journey("SCN002"));
+        }
+
+        [Fact]
+        public void ETD_Before_ETA_Comes_Back_Rejected_And_ErrorStatus_Shows_It() {
+            Start_Gateway();
+            Add_Journey("SCN001", "2026-03-02 08:00", "2026-03-01 18:00");
+            var aText = UiHelper.Answer(() => SubmitTrx.NewSCN(main), Pick("SCN001"), DialogResult.OK);
+            Assert.Contains(aText, t => t.Contains("SCN001 Rejected") && t.Contains("ETD is before ETA."));
+            Assert.Equal("Rejected", Journey("SCN001")["Status"]);
+            UiHelper.Click(main, "JourneyError_Menu_ItemClick");
+            DataRow r = Top<UIForm2>().Table.Rows.Cast<DataRow>().Single();
+            Assert.Equal("SCN001", r["SCN_No"]);
+            Assert.Equal("ETD is before ETA.", r["Errors"]);
+        }
+
+        [Fact]
+        public void A_Good_Journey_Is_Accepted_And_Shown_By_RespStatus_Track_And_Info() {
+            Start_Gateway();
+            Add_Journey("SCN001", "2026-03-02 08:00", "2026-03-01 18:00");
+            UiHelper.Answer(() => SubmitTrx.NewSCN(main), Pick("SCN001"), DialogResult.OK);
+            ByAppConfig.Execute("UPDATE JourneySCN SET ETD = ETA + interval '1 day' WHERE SCN_No = 'SCN001'");
+            var aText = UiHelper.Answer(() => SubmitTrx.NewSCN(main), Pick("SCN001"), DialogResult.OK);
+            string uRef = "SCN" + DateTime.Now.ToString("yyyyMMdd") + "-0001";
+            Assert.Contains(aText, t => t.Contains("SCN001 accepted. Reference no: " + uRef));
+            Assert.Equal(uRef, Journey("SCN001")["Ref_No"]);
+            // Accepted: no longer offered for submission.
+            aText = UiHelper.Answer(() => SubmitTrx.NewSCN(main), DialogResult.OK);
+            Assert.Contains(aText, t => t.Contains("There is no record to choose."));
+
+            UiHelper.Click(main, "JourneyStatus_Menu_ItemClick");
+            Assert.Contains(Top<UIForm2>().Table.Rows.Cast<DataRow>(), r => r["Status"].Equals("Accepted") && r["Ref_No"].Equals(uRef));
+            UiHelper.Answer(() => UiHelper.Click(main, "JourneyTrack_Menu_ItemClick"), Pick("SCN001"));
+            Assert.Equal(new[] { "Rejected", "Accepted" }, Top<UIForm2>().Table.DefaultView.Cast<DataRowView>().Select(r => r["Status"].ToString()));
+            UiHelper.Answer(() => UiHelper.Click(main, "JourneyView_Menu_ItemClick"), Pick("SCN001"));
+            UIForm frm = Top<UIForm>();
+            Assert.Equal("Accepted", frm["Status"]);
+            Assert.True(frm.Field.Values.All(t => t.ReadOnly) && !frm.btnSave.Visible);
+        }
+
+        [Fact]
+        public void Gateway_Down_Leaves_The_Journey_Unsubmitted() {
+            Add_Journey("SCN001", "2026-03-01 08:00", "2026-03-02 18:00");
+            var aText = UiHelper.Answer(() => SubmitTrx.NewSCN(main), Pick("SCN001"), DialogResult.OK);
+            Assert.Contains(aText, t => t.Contains("cannot be reached"));
+            Assert.Equal(DBNull.Value, Journey("SCN001")["Status"]);
+            Assert.Equal(0, ByAppConfig.GetTable("SELECT * FROM SA_Submission").Rows.Count);
+        }
+    }
+}
