@@ -14,7 +14,7 @@ namespace SolvoRio.Library.StandardForm {
         public static string Pick(Form _Owner, string _Caption, string _Query, string _KeyColumn, params object[] _Values) {
             DataTable dtTable = ByAppConfig.GetTable(_Query, _Values);
             if (dtTable.Rows.Count == 0) { MessageBox.Show("There is no record to choose.", _Caption); return null; }
-            using (PickRecord frm = new PickRecord { Text = _Caption, Size = new Size(700, 400), StartPosition = FormStartPosition.CenterParent }) {
+            using (PickRecord frm = new PickRecord { Text = _Caption, Size = new Size(900, 400), StartPosition = FormStartPosition.CenterParent }) {
                 frm.Grid.Dock = DockStyle.Fill;
                 frm.Grid.ReadOnly = true;
                 frm.Grid.AllowUserToAddRows = false;
@@ -22,6 +22,7 @@ namespace SolvoRio.Library.StandardForm {
                 frm.Grid.MultiSelect = false;
                 frm.Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 frm.Grid.DataSource = dtTable;
+                frm.Shown += (s, e) => frm.Grid.AutoResizeColumns();
                 frm.Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) { frm.DialogResult = DialogResult.OK; } };
                 FlowLayoutPanel pnl = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 35, FlowDirection = FlowDirection.RightToLeft };
                 Button btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
