@@ -43,6 +43,9 @@ namespace SolvoRio.Library.StandardForm {
             frm.SQL_Table = _Table;
             frm.Key_Column = _Key;
             frm.Password_Column = _Password;
+            frm.Grid.CellFormatting += (s, e) => {
+                if (e.Value != null && frm.Grid.Columns[e.ColumnIndex].Name.Equals(_Password, StringComparison.OrdinalIgnoreCase)) { e.Value = new string('*', e.Value.ToString().Length); e.FormattingApplied = true; }
+            };
             frm.ToolBar.Items.Add("New", null, (s, e) => frm.New_Row());
             frm.ToolBar.Items.Add("Save", null, (s, e) => frm.Save());
             frm.ToolBar.Items.Add("Delete", null, (s, e) => frm.Delete_Row());
@@ -92,6 +95,7 @@ namespace SolvoRio.Library.StandardForm {
 
         public void New_Row() {
             Grid.CurrentCell = Grid.Rows[Grid.NewRowIndex].Cells[0];
+            Grid.Focus();
         }
 
         public void Delete_Row() {
