@@ -308,7 +308,8 @@ CREATE TABLE OceanRectify (
     Gross_Weight numeric(14,3),
     Cargo_Desc varchar(500),
     Status varchar(20),
-    Ref_No varchar(50)
+    Ref_No varchar(50),
+    Msg_ID integer
 );
 
 CREATE TABLE JourneySCN_Hist (
@@ -367,5 +368,6 @@ CREATE TABLE OceanRectify_Hist (
     Gross_Weight numeric(14,3),
     Cargo_Desc varchar(500),
     Status varchar(20),
-    Ref_No varchar(50)
+    Ref_No varchar(50),
+    Msg_ID integer
 );

@@ -67,7 +67,7 @@ namespace SolvoRio.Library.ControlForm {
             string uKey = this[Key_Column];
             string uError = null;
             if (uKey == "") { uError = Key_Column + " cannot be empty."; }
-            else if (New_Record && ByAppConfig.GetTable("SELECT 1 FROM " + SQL_Table + " WHERE " + Key_Column + " = @p0", uKey).Rows.Count > 0) { uError = Key_Column + " " + uKey + " already exists."; }
+            else if (New_Record && ByAppConfig.GetTable("SELECT 1 FROM " + SQL_Table + " WHERE CAST(" + Key_Column + " AS text) = @p0", uKey).Rows.Count > 0) { uError = Key_Column + " " + uKey + " already exists."; }
             else if (Check_Record != null) { uError = Check_Record(this); }
             List<string> aColumn = new List<string>();
             List<object> aValue = new List<object>();
@@ -85,7 +85,7 @@ namespace SolvoRio.Library.ControlForm {
                 ByAppConfig.Execute("INSERT INTO " + SQL_Table + " (" + string.Join(", ", aColumn) + ") VALUES (" + string.Join(", ", aColumn.Select((c, i) => "@p" + i)) + ")", aValue.ToArray());
             } else {
                 aValue.Add(uKey);
-                ByAppConfig.Execute("UPDATE " + SQL_Table + " SET " + string.Join(", ", aColumn.Select((c, i) => c + " = @p" + i)) + " WHERE " + Key_Column + " = @p" + aColumn.Count, aValue.ToArray());
+                ByAppConfig.Execute("UPDATE " + SQL_Table + " SET " + string.Join(", ", aColumn.Select((c, i) => c + " = @p" + i)) + " WHERE CAST(" + Key_Column + " AS text) = @p" + aColumn.Count, aValue.ToArray());
             }
             New_Record = false;
             Field[Key_Column.ToLower()].ReadOnly = true;
