@@ -189,7 +189,7 @@ namespace eManifest_SA.Tests {
             Journey("SCN-R1", false);
             Doc("R1-D1", "SCN-R1", 10, 100.25m); Doc("R1-D2", "SCN-R1", 5, 50m, "Accepted"); Doc("R1-D3", "SCN-R1", 99, 999m, "Cancelled");
             System.Collections.Generic.List<string> aText = UiHelper.Answer(() => UiHelper.Click(Main, "MFTReport_ItemClick"), Choose("SCN-R1"), DialogResult.Cancel);
-            Assert.Contains("Manifest Report SCN-R1", aText.Last());
+            Assert.Contains(aText, t => t.StartsWith("Manifest Report SCN-R1"));
             decimal[] aTotal = ReportMFT.Totals(ByAppConfig.GetTable("SELECT * FROM OceanDoc WHERE SCN_No = 'SCN-R1'"));
             Assert.Equal(new[] { 15m, 150.25m }, aTotal);
         }
