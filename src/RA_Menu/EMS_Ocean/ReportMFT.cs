@@ -13,14 +13,15 @@ namespace SolvoRio.RA_Menu.EMS_Ocean {
     /// packages and gross weight (cancelled documents are listed but not counted), in a print preview.
     /// </summary>
     public static class ReportMFT {
-        static readonly string[] Heads = { "Doc No", "Shipper", "Consignee", "POL", "POD", "Packages", "Unit", "Gross Wt (kg)", "Status" };
-        static readonly int[] Lefts = { 0, 110, 260, 410, 460, 510, 590, 640, 740 };
+        static readonly string[] Heads = { "Doc No", "Shipper", "Consignee", "POL", "POD", "Packages", "Unit", "Gross Wt", "Status" };
+        static readonly float[] Widths = { .11f, .17f, .19f, .07f, .07f, .09f, .06f, .12f, .12f };
 
         public static void Manifest(Form _Owner) {
             string uSCN = PickRecord.Pick(_Owner, "Manifest Report", "SELECT SCN_No, Vessel_Name, Voyage_No, Port_Code, ETA, Status FROM JourneySCN ORDER BY SCN_No", "SCN_No");
             if (uSCN == null) { return; }
             using (PrintDocument doc = Report(uSCN))
             using (PrintPreviewDialog dlg = new PrintPreviewDialog { Document = doc, Width = 1000, Height = 750, Text = "Manifest Report " + uSCN }) {
+                dlg.PrintPreviewControl.Zoom = 1;
                 dlg.ShowDialog(_Owner);
             }
         }
@@ -32,46 +33,46 @@ namespace SolvoRio.RA_Menu.EMS_Ocean {
         }
 
         /// <summary>The report of one journey as a document to preview or print, page by page.</summary>
-        public static PrintDocument Report(string _SCN_No) {
+        static PrintDocument Report(string _SCN_No) {
             DataRow rSCN = ByAppConfig.GetTable("SELECT * FROM JourneySCN WHERE SCN_No = @p0", _SCN_No).Rows[0];
             DataTable dtDoc = ByAppConfig.GetTable("SELECT * FROM OceanDoc WHERE SCN_No = @p0 ORDER BY Doc_No", _SCN_No);
             decimal[] aTotal = Totals(dtDoc);
             PrintDocument doc = new PrintDocument { DocumentName = "Manifest " + _SCN_No };
-            doc.DefaultPageSettings.Landscape = true;
             int iRow = 0;
             doc.BeginPrint += (s, e) => iRow = 0;
             doc.PrintPage += (s, e) => {
                 Graphics g = e.Graphics;
                 using (Font fTitle = new Font("Arial", 14, FontStyle.Bold))
-                using (Font fBold = new Font("Arial", 9, FontStyle.Bold))
-                using (Font fText = new Font("Arial", 9)) {
-                    float x = e.MarginBounds.Left, y = e.MarginBounds.Top, h = fText.GetHeight(g) + 4;
+                using (Font fBold = new Font("Arial", 8, FontStyle.Bold))
+                using (Font fText = new Font("Arial", 8))
+                using (StringFormat sfText = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter }) {
+                    float x = e.MarginBounds.Left, y = e.MarginBounds.Top, h = fText.GetHeight(g) + 4, w = e.MarginBounds.Width;
+                    Action<string[], Font> Line = (aText, f) => {
+                        float xCol = x;
+                        for (int i = 0; i < aText.Length; i++) {
+                            g.DrawString(aText[i], f, Brushes.Black, new RectangleF(xCol, y, Widths[i] * w - 4, h), sfText);
+                            xCol += Widths[i] * w;
+                        }
+                        y += h;
+                    };
                     g.DrawString("Manifest Report", fTitle, Brushes.Black, x, y);
                     y += fTitle.GetHeight(g) + 6;
                     g.DrawString("SCN No: " + rSCN["SCN_No"] + "    Vessel: " + rSCN["Vessel_ID"] + " " + rSCN["Vessel_Name"] + "    Voyage: " + rSCN["Voyage_No"] + "    Call Sign: " + rSCN["Call_Sign"], fText, Brushes.Black, x, y);
                     y += h;
-                    g.DrawString("Port: " + rSCN["Port_Code"] + "    ETA: " + Date(rSCN["ETA"]) + "    ETD: " + Date(rSCN["ETD"]) + "    Journey Status: " + rSCN["Status"] + " " + rSCN["Ref_No"], fText, Brushes.Black, x, y);
+                    g.DrawString("Port: " + rSCN["Port_Code"] + "    ETA: " + Date(rSCN["ETA"]) + "    ETD: " + Date(rSCN["ETD"]) + "    Journey: " + rSCN["Status"] + " " + rSCN["Ref_No"], fText, Brushes.Black, x, y);
                     y += h * 1.5f;
-                    for (int i = 0; i < Heads.Length; i++) { g.DrawString(Heads[i], fBold, Brushes.Black, x + Lefts[i], y); }
-                    y += h;
+                    Line(Heads, fBold);
                     g.DrawLine(Pens.Black, x, y, e.MarginBounds.Right, y);
                     y += 3;
                     for (; iRow < dtDoc.Rows.Count && y + h * 3 < e.MarginBounds.Bottom; iRow++) {
                         DataRow r = dtDoc.Rows[iRow];
-                        string[] aText = { r["Doc_No"].ToString(), r["Shipper"].ToString(), r["Consignee"].ToString(), r["Port_Loading"].ToString(), r["Port_Discharge"].ToString(), r["Pkg_Qty"].ToString(), r["Pkg_Unit"].ToString(), r["Gross_Weight"].ToString(), r["Status"].ToString() };
-                        for (int i = 0; i < aText.Length; i++) {
-                            float w = (i + 1 < Lefts.Length ? Lefts[i + 1] : 820) - Lefts[i] - 4;
-                            g.DrawString(aText[i], fText, Brushes.Black, new RectangleF(x + Lefts[i], y, w, h));
-                        }
-                        y += h;
+                        Line(new[] { r["Doc_No"], r["Shipper"], r["Consignee"], r["Port_Loading"], r["Port_Discharge"], r["Pkg_Qty"], r["Pkg_Unit"], r["Gross_Weight"], r["Status"] }.Select(o => o.ToString()).ToArray(), fText);
                     }
                     e.HasMorePages = iRow < dtDoc.Rows.Count;
                     if (e.HasMorePages) { return; }
                     g.DrawLine(Pens.Black, x, y, e.MarginBounds.Right, y);
                     y += 3;
-                    g.DrawString("Total: " + dtDoc.Rows.Count + " documents", fBold, Brushes.Black, x, y);
-                    g.DrawString(aTotal[0].ToString(), fBold, Brushes.Black, x + Lefts[5], y);
-                    g.DrawString(aTotal[1].ToString(), fBold, Brushes.Black, x + Lefts[7], y);
+                    Line(new[] { "Total", dtDoc.Rows.Count + " documents", "(excl. cancelled)", "", "", aTotal[0].ToString(), "", aTotal[1].ToString(), "" }, fBold);
                 }
             };
             return doc;
