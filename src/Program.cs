@@ -1,7 +1,7 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using SolvoRio.RA_Menu.LibraryTrx;
+using SolvoRio.RA_Resources;
 
 namespace SolvoRio.eManifest_System {
     static class Program {
@@ -16,16 +16,9 @@ namespace SolvoRio.eManifest_System {
         /// Asks the User ID and password until they are accepted or the user cancels.
         /// </summary>
         static bool SignIn() {
-            Form frm = new Form { Text = "Sign In", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, ClientSize = new Size(300, 130), MaximizeBox = false, MinimizeBox = false };
-            TextBox txtUser = new TextBox { Left = 100, Top = 15, Width = 180, Name = "UserID" };
-            TextBox txtPassword = new TextBox { Left = 100, Top = 50, Width = 180, Name = "Password", UseSystemPasswordChar = true };
-            Button btnOK = new Button { Text = "OK", Left = 100, Top = 90, DialogResult = DialogResult.OK };
-            Button btnCancel = new Button { Text = "Cancel", Left = 190, Top = 90, DialogResult = DialogResult.Cancel };
-            frm.Controls.AddRange(new Control[] { new Label { Text = "User ID", Left = 15, Top = 18 }, txtUser, new Label { Text = "Password", Left = 15, Top = 53 }, txtPassword, btnOK, btnCancel });
-            frm.AcceptButton = btnOK;
-            frm.CancelButton = btnCancel;
-            while (frm.ShowDialog() == DialogResult.OK) {
-                if (UserPassword.SignIn(txtUser.Text.Trim(), txtPassword.Text)) { return true; }
+            string[] aValue = { "", "" };
+            while ((aValue = InputForm.Ask(null, "Sign In", new[] { "User_ID", "Password" }, aValue[0])) != null) {
+                if (UserPassword.SignIn(aValue[0].Trim(), aValue[1])) { return true; }
                 MessageBox.Show("Invalid User ID or password.", "Sign In");
             }
             return false;

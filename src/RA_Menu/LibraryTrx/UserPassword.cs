@@ -47,27 +47,14 @@ namespace SolvoRio.RA_Menu.LibraryTrx {
         public static void ChangePassword(Form _Owner) {
             string uUserID = RA_Global.UserAccount.Local.UserID;
             if (uUserID == "DEMO") { MessageBox.Show(_Owner, "DEMO has no password to change.", "Change Password"); return; }
-            Form frm = new Form { Text = "Change Password", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, ClientSize = new System.Drawing.Size(320, 165), MaximizeBox = false, MinimizeBox = false };
-            string[] aName = { "Old_Password", "New_Password", "Confirm_Password" };
-            string[] aLabel = { "Old password", "New password", "New password again" };
-            TextBox[] aText = new TextBox[aName.Length];
-            for (int i = 0; i < aName.Length; i++) {
-                aText[i] = new TextBox { Name = aName[i], Left = 140, Top = 15 + i * 35, Width = 160, UseSystemPasswordChar = true };
-                frm.Controls.Add(new Label { Text = aLabel[i], Left = 15, Top = 18 + i * 35, Width = 120 });
-                frm.Controls.Add(aText[i]);
-            }
-            Button btnOK = new Button { Text = "OK", Left = 140, Top = 125, DialogResult = DialogResult.OK };
-            Button btnCancel = new Button { Text = "Cancel", Left = 225, Top = 125, DialogResult = DialogResult.Cancel };
-            frm.Controls.AddRange(new Control[] { btnOK, btnCancel });
-            frm.AcceptButton = btnOK;
-            frm.CancelButton = btnCancel;
-            if (frm.ShowDialog(_Owner) != DialogResult.OK) { return; }
+            string[] aText = RA_Resources.InputForm.Ask(_Owner, "Change Password", new[] { "Old_Password", "New_Password", "Confirm_Password" });
+            if (aText == null) { return; }
 
             string uMessage = "Password changed.";
-            if (!SignIn(uUserID, aText[0].Text)) { uMessage = "The old password is wrong. Nothing changed."; }
-            else if (aText[1].Text != aText[2].Text) { uMessage = "The two new passwords differ. Nothing changed."; }
-            else { ByAppConfig.Execute("UPDATE " + UserTable + " SET Password = @p0 WHERE UserID = @p1", Hash(aText[1].Text), uUserID); }
-            MessageBox.Show(_Owner, uMessage, frm.Text);
+            if (!SignIn(uUserID, aText[0])) { uMessage = "The old password is wrong. Nothing changed."; }
+            else if (aText[1] != aText[2]) { uMessage = "The two new passwords differ. Nothing changed."; }
+            else { ByAppConfig.Execute("UPDATE " + UserTable + " SET Password = @p0 WHERE UserID = @p1", Hash(aText[1]), uUserID); }
+            MessageBox.Show(_Owner, uMessage, "Change Password");
         }
 
         /// <summary>
