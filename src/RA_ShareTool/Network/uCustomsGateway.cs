@@ -1,10 +1,3 @@
-// Shared by the journey (issue 5) and manifest submissions. Signatures (fixed):
-//   string uXML = uCustomsGateway.Message("MFT", new XElement("SCN_No", uSCN), new XElement("Document", ...));
-//       the <Message Type XML_Version SenderID ROC_No> envelope (RA_Global.XML_Info / CompanyInfo) around the content.
-//   string uStatus = uCustomsGateway.Submit("MFT", uSCN_No, uDoc_No, uXML, out string uRef_No, out string uErrors);
-//       posts to App.config uCustomsGateway_URL + "submit", records the message in SA_Submission and returns
-//       "Accepted" or "Rejected" (uErrors: one line per error); returns null when the gateway cannot be reached
-//       (nothing recorded; the caller tells the user Unreachable_Text and marks nothing).
 using System;
 using System.Configuration;
 using System.Linq;
@@ -14,6 +7,11 @@ using System.Xml.Linq;
 using SolvoRio.RA_SQL.ConnectSQL;
 
 namespace SolvoRio.RA_ShareTool.Network {
+    /// <summary>
+    /// Talks to the customs gateway at App.config uCustomsGateway_URL: Message wraps the content
+    /// in the message envelope; Submit posts it, records it in SA_Submission and returns
+    /// "Accepted" or "Rejected", or null when the gateway cannot be reached (nothing recorded).
+    /// </summary>
     public static class uCustomsGateway {
         public const string Unreachable_Text = "The customs gateway cannot be reached. Nothing was submitted.";
 
