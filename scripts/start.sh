@@ -4,6 +4,12 @@
 set -e
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
+# The manifest report's print preview draws only for an installed printer: a PDF printer.
+if ! command -v cupsd >/dev/null || [ ! -d /usr/share/ppd/cups-pdf ]; then
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq cups printer-driver-cups-pdf >/dev/null
+fi
+pgrep -x cupsd >/dev/null || /usr/sbin/cupsd
+lpstat -d 2>/dev/null | grep -q PDF || { lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF; }
 dotnet build eManifest_SA.sln -v q -nologo
 setting() { grep -o "$1\" value=\"[^\"]*" src/App.config | sed 's/.*value="//'; }
 mono stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe "$(setting uCustomsGateway_URL)" &
