@@ -35,15 +35,15 @@ namespace eManifest_SA.Tests {
             if (!File.Exists(uExe)) { Process.Start("dotnet", "build \"" + Path.Combine(Root, "stubs/LiveService/LiveService.csproj") + "\"").WaitForExit(); }
             ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + uExe + "\" " + Live_Request.URL + (_DataFolder == null ? "" : " \"" + _DataFolder + "\"")) { UseShellExecute = false, RedirectStandardOutput = true };
             _Server = Process.Start(psi);
-            for (int i = 0; i < 100; i++) {
-                try { Live_Request.GetData(""); return; } catch (Exception) { System.Threading.Thread.Sleep(100); }
-            }
-            throw new Exception("The live service stand-in did not start.");
+            System.Threading.ManualResetEventSlim started = new System.Threading.ManualResetEventSlim();
+            _Server.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("Live service stand-in on")) { started.Set(); } };
+            _Server.BeginOutputReadLine();
+            if (!started.Wait(15000)) { throw new Exception("The live service stand-in did not start (is the port taken?)."); }
         }
 
         public void Stop() {
             if (_Server == null) { return; }
-            _Server.Kill();
+            if (!_Server.HasExited) { _Server.Kill(); }
             _Server.WaitForExit();
             _Server = null;
         }

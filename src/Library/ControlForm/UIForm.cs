@@ -67,7 +67,7 @@ namespace SolvoRio.Library.ControlForm {
             string uKey = this[Key_Column];
             string uError = null;
             if (uKey == "") { uError = Key_Column + " cannot be empty."; }
-            else if (New_Record && ByAppConfig.GetTable("SELECT 1 FROM " + SQL_Table + " WHERE " + Key_Column + " = @p0", uKey).Rows.Count > 0) { uError = Key_Column + " " + uKey + " already exists."; }
+            else if (New_Record && ByAppConfig.GetTable("SELECT 1 FROM " + SQL_Table + " WHERE CAST(" + Key_Column + " AS text) = @p0", uKey).Rows.Count > 0) { uError = Key_Column + " " + uKey + " already exists."; }
             else if (Check_Record != null) { uError = Check_Record(this); }
             List<string> aColumn = new List<string>();
             List<object> aValue = new List<object>();
@@ -81,12 +81,14 @@ namespace SolvoRio.Library.ControlForm {
                 } catch (Exception) { uError = col.ColumnName + ": " + uText + " is not a valid value."; }
             }
             if (uError != null) { MessageBox.Show(uError, Text); return false; }
-            if (New_Record) {
-                ByAppConfig.Execute("INSERT INTO " + SQL_Table + " (" + string.Join(", ", aColumn) + ") VALUES (" + string.Join(", ", aColumn.Select((c, i) => "@p" + i)) + ")", aValue.ToArray());
-            } else {
-                aValue.Add(uKey);
-                ByAppConfig.Execute("UPDATE " + SQL_Table + " SET " + string.Join(", ", aColumn.Select((c, i) => c + " = @p" + i)) + " WHERE " + Key_Column + " = @p" + aColumn.Count, aValue.ToArray());
-            }
+            try {
+                if (New_Record) {
+                    ByAppConfig.Execute("INSERT INTO " + SQL_Table + " (" + string.Join(", ", aColumn) + ") VALUES (" + string.Join(", ", aColumn.Select((c, i) => "@p" + i)) + ")", aValue.ToArray());
+                } else {
+                    aValue.Add(uKey);
+                    ByAppConfig.Execute("UPDATE " + SQL_Table + " SET " + string.Join(", ", aColumn.Select((c, i) => c + " = @p" + i)) + " WHERE CAST(" + Key_Column + " AS text) = @p" + aColumn.Count, aValue.ToArray());
+                }
+            } catch (Npgsql.PostgresException ex) { MessageBox.Show(ex.MessageText, Text); return false; }
             New_Record = false;
             Field[Key_Column.ToLower()].ReadOnly = true;
             if (Record_Saved != null) { Record_Saved(this, EventArgs.Empty); }

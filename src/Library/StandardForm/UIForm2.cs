@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -19,6 +20,7 @@ namespace SolvoRio.Library.StandardForm {
         public ToolStripTextBox Filter_Text = new ToolStripTextBox();
         public string SQL_Table;
         public string Key_Column = "Code";
+        public string Password_Column;
         string SQL_Query;
         string Filter_Column;
 
@@ -27,18 +29,23 @@ namespace SolvoRio.Library.StandardForm {
             MdiParent = _Owner;
             Size = new Size(800, 500);
             Grid.Dock = DockStyle.Fill;
-            Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(Grid);
             Controls.Add(ToolBar);
+            Shown += (s, e) => Grid.AutoResizeColumns();
         }
 
         /// <summary>
-        /// Opens the editable grid over _Table, keyed by _Key.
+        /// Opens the editable grid over _Table, keyed by _Key. A _Password column is shown blank;
+        /// a value typed there is stored hashed, a blank one keeps the stored hash.
         /// </summary>
-        public static UIForm2 Open(Form _Owner, string _Caption, string _Table, string _Key = "Code") {
+        public static UIForm2 Open(Form _Owner, string _Caption, string _Table, string _Key = "Code", string _Password = null) {
             UIForm2 frm = new UIForm2(_Owner, _Caption);
             frm.SQL_Table = _Table;
             frm.Key_Column = _Key;
+            frm.Password_Column = _Password;
+            frm.Grid.CellFormatting += (s, e) => {
+                if (e.Value != null && frm.Grid.Columns[e.ColumnIndex].Name.Equals(_Password, StringComparison.OrdinalIgnoreCase)) { e.Value = new string('*', e.Value.ToString().Length); e.FormattingApplied = true; }
+            };
             frm.ToolBar.Items.Add("New", null, (s, e) => frm.New_Row());
             frm.ToolBar.Items.Add("Save", null, (s, e) => frm.Save());
             frm.ToolBar.Items.Add("Delete", null, (s, e) => frm.Delete_Row());
@@ -60,6 +67,7 @@ namespace SolvoRio.Library.StandardForm {
             frm.Grid.AllowUserToDeleteRows = false;
             frm.ToolBar.Items.Add(new ToolStripLabel(_FilterColumn));
             frm.ToolBar.Items.Add(frm.Filter_Text);
+            frm.Filter_Text.TextBox.MinimumSize = new Size(150, 0);    // Mono sizes an empty one to nothing
             frm.ToolBar.Items.Add("Find", null, (s, e) => frm.Load_Table());
             frm.ToolBar.Items.Add("Close", null, (s, e) => frm.Close());
             frm.Load_Table();
@@ -89,11 +97,21 @@ namespace SolvoRio.Library.StandardForm {
             } else {
                 Table = ByAppConfig.GetTable("SELECT * FROM " + SQL_Table + " ORDER BY 1");
             }
-            Grid.DataSource = Table;
+            // The grid is filled unbound (each row's Tag is its DataRow): Mono's bound grid loses edits.
+            Grid.Rows.Clear();
+            Grid.Columns.Clear();
+            foreach (DataColumn col in Table.Columns) { Grid.Columns.Add(col.ColumnName, col.ColumnName); }
+            foreach (DataRow row in Table.Rows) {
+                object[] aValue = row.ItemArray;
+                if (Password_Column != null) { aValue[Table.Columns[Password_Column].Ordinal] = ""; }
+                Grid.Rows[Grid.Rows.Add(aValue)].Tag = row;
+            }
+            Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         public void New_Row() {
             Grid.CurrentCell = Grid.Rows[Grid.NewRowIndex].Cells[0];
+            Grid.Focus();
         }
 
         public void Delete_Row() {
@@ -107,8 +125,22 @@ namespace SolvoRio.Library.StandardForm {
         /// </summary>
         public bool Save() {
             Grid.EndEdit();
-            BindingContext[Table].EndCurrentEdit();
-            DataRow[] aRow = Table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+            Table.RejectChanges();
+            List<DataRow> aKept = new List<DataRow>();
+            foreach (DataGridViewRow rGrid in Grid.Rows) {
+                if (rGrid.IsNewRow) { continue; }
+                DataRow row = rGrid.Tag as DataRow ?? Table.Rows.Add();
+                foreach (DataColumn col in Table.Columns) {
+                    object oValue = rGrid.Cells[col.Ordinal].Value;
+                    if (oValue == null || oValue.ToString() == "") { oValue = DBNull.Value; }
+                    if (col.ColumnName.Equals(Password_Column, StringComparison.OrdinalIgnoreCase)) {
+                        if (oValue != DBNull.Value) { row[col] = RA_Menu.LibraryTrx.UserPassword.Hash(oValue.ToString()); }
+                    } else if (!row[col].Equals(oValue)) { row[col] = oValue; }
+                }
+                aKept.Add(row);
+            }
+            foreach (DataRow row in Table.Rows.Cast<DataRow>().Except(aKept).ToArray()) { row.Delete(); }
+            DataRow[] aRow = aKept.ToArray();
             foreach (DataRow row in aRow) {
                 string uKey = row[Key_Column].ToString().Trim();
                 if (uKey == "") { MessageBox.Show(Key_Column + " cannot be empty.", Text); return false; }

@@ -39,8 +39,30 @@ namespace SolvoRio.RA_Menu.LibraryTrx {
             }
         }
 
-        public static void UserAccount(Form _Owner) { throw new NotImplementedException("issue 3"); }
-        public static void ChangePassword(Form _Owner) { throw new NotImplementedException("issue 4"); }
-        public static void DisplayUserInfo(Form _Owner) { throw new NotImplementedException("issue 4"); }
+        public static void UserAccount(Form _Owner) { SolvoRio.Library.StandardForm.UIForm2.Open(_Owner, "User Account Login", UserTable, "UserID", "Password"); }
+        /// <summary>
+        /// Changes the signed-in user's password: old password, new password twice. A wrong old
+        /// password or two different new ones change nothing. DEMO has no password.
+        /// </summary>
+        public static void ChangePassword(Form _Owner) {
+            string uUserID = RA_Global.UserAccount.Local.UserID;
+            if (uUserID == "DEMO") { MessageBox.Show(_Owner, "DEMO has no password to change.", "Change Password"); return; }
+            string[] aText = RA_Resources.InputForm.Ask(_Owner, "Change Password", new[] { "Old_Password", "New_Password", "Confirm_Password" });
+            if (aText == null) { return; }
+
+            string uMessage = "Password changed.";
+            if (!SignIn(uUserID, aText[0])) { uMessage = "The old password is wrong. Nothing changed."; }
+            else if (aText[1] != aText[2]) { uMessage = "The two new passwords differ. Nothing changed."; }
+            else { ByAppConfig.Execute("UPDATE " + UserTable + " SET Password = @p0 WHERE UserID = @p1", Hash(aText[1]), uUserID); }
+            MessageBox.Show(_Owner, uMessage, "Change Password");
+        }
+
+        /// <summary>
+        /// Shows the signed-in user's ID and name, and whether the program runs Live or Demo.
+        /// </summary>
+        public static void DisplayUserInfo(Form _Owner) {
+            MessageBox.Show(_Owner, "User ID : " + RA_Global.UserAccount.Local.UserID + "\r\nUser Name : " + RA_Global.UserAccount.Local.UserName
+                + "\r\nMode : " + (RA_Global.SystemValue.System_Live ? "Live" : "Demo"), "User Account");
+        }
     }
 }

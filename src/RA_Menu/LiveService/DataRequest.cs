@@ -2,7 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using SolvoRio.Library.StandardForm;
 using SolvoRio.RA_LiveServices;
-using SolvoRio.RA_Resources.UI_Tools;
+using SolvoRio.RA_Resources;
 
 namespace SolvoRio.RA_Menu.LiveService {
     public static class DataRequest {
@@ -11,8 +11,9 @@ namespace SolvoRio.RA_Menu.LiveService {
         /// </summary>
         public static void Vessel_Profile(Form _Owner) {
             string uCaption = "Live Vessel Profile";
-            string uVessel = Input_Box.Show(uCaption, "Vessel ID or name");
-            if (string.IsNullOrEmpty(uVessel)) { return; }
+            string[] aText = InputForm.Ask(_Owner, uCaption, new[] { "Vessel_ID_or_Name" });
+            if (aText == null || aText[0].Trim() == "") { return; }
+            string uVessel = aText[0].Trim();
             DataSet dsTable = Live_Request.Ask(uCaption, "VesselProfile", "Vessel_ID", uVessel);
             if (dsTable == null) { return; }
             if (dsTable.Tables[0].Rows.Count == 0) {
