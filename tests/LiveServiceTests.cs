@@ -180,7 +180,7 @@ namespace eManifest_SA.Tests {
             Assert.Contains("refused the License No", aMsg.Last());
             Assert.Contains("'KEY-0001' is not valid for ROC No '777001-T'", aMsg.Last());
             aMsg = UiHelper.Answer(() => UiHelper.Click(_Main, "ActivateLicenseKey_ItemClick"));
-            Assert.Contains("Refused: Activation refused", aMsg.Single());
+            Assert.Contains("Refused: Activation refused: no licence is registered for ROC No '777001-T'", aMsg.Single());
             Assert.Equal(0, Count("SA_LicenseInfo"));
         }
 
