@@ -201,7 +201,7 @@ namespace eManifest_SA.Tests {
             Directory.CreateDirectory(Path.Combine(uWork, "LiveUpdate"));
             File.Copy(uUpdater, Path.Combine(uWork, "UpdateManager/RAUpdate_MainShell.exe"));
             // Under Mono the caller's File.Exists reads "UpdateManager\RAUpdate_MainShell.exe" as one file name.
-            File.Copy(uUpdater, Path.Combine(uWork, "UpdateManager\\RAUpdate_MainShell.exe"));
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ln", "-s UpdateManager/RAUpdate_MainShell.exe 'UpdateManager\\RAUpdate_MainShell.exe'") { WorkingDirectory = uWork, UseShellExecute = false }).WaitForExit();
             File.WriteAllText(Path.Combine(uWork, "LiveUpdate/LiveUpdate_TestProbe.txt"), "patch");
             Environment.CurrentDirectory = uWork;
             try {
