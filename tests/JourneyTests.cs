@@ -148,7 +148,7 @@ namespace eManifest_SA.Tests {
             UiHelper.Click(main, "JourneyStatus_Menu_ItemClick");
             Assert.Contains(Top<UIForm2>().Table.Rows.Cast<DataRow>(), r => r["Status"].Equals("Accepted") && r["Ref_No"].Equals(uRef));
             UiHelper.Answer(() => UiHelper.Click(main, "JourneyTrack_Menu_ItemClick"), Pick("SCN001"));
-            Assert.Equal(new[] { "Rejected", "Accepted" }, Top<UIForm2>().Table.DefaultView.Cast<DataRowView>().Select(r => r["Status"].ToString()));
+            Assert.Equal(new[] { "Rejected", "Accepted" }, Top<UIForm2>().Grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRow)r.Tag)["Status"].ToString()));
             UiHelper.Answer(() => UiHelper.Click(main, "JourneyView_Menu_ItemClick"), Pick("SCN001"));
             UIForm frm = Top<UIForm>();
             Assert.Equal("Accepted", frm["Status"]);

@@ -97,11 +97,18 @@ namespace SolvoRio.Library.StandardForm {
             } else {
                 Table = ByAppConfig.GetTable("SELECT * FROM " + SQL_Table + " ORDER BY 1");
             }
-            // The grid is filled unbound (each row's Tag is its DataRow): Mono's bound grid loses edits.
+            Fill_Grid();
+        }
+
+        /// <summary>
+        /// Fills the grid unbound from Table.DefaultView (each row's Tag is its DataRow): Mono's
+        /// bound grid loses edits.
+        /// </summary>
+        public void Fill_Grid() {
             Grid.Rows.Clear();
             Grid.Columns.Clear();
             foreach (DataColumn col in Table.Columns) { Grid.Columns.Add(col.ColumnName, col.ColumnName); }
-            foreach (DataRow row in Table.Rows) {
+            foreach (DataRow row in Table.DefaultView.Cast<DataRowView>().Select(v => v.Row)) {
                 object[] aValue = row.ItemArray;
                 if (Password_Column != null) { aValue[Table.Columns[Password_Column].Ordinal] = ""; }
                 Grid.Rows[Grid.Rows.Add(aValue)].Tag = row;

@@ -26,6 +26,7 @@ namespace SolvoRio.RA_Menu.JourneySCN.InquiryTrx {
             frm.Load_Table();
             frm.Table.DefaultView.RowFilter = "SCN_No = '" + uSCN.Replace("'", "''") + "'";
             frm.Table.DefaultView.Sort = "Submit_Time, Msg_ID";
+            frm.Fill_Grid();
         }
     }
 }
