@@ -86,7 +86,7 @@ namespace SolvoRio.Library.StandardForm {
             frm.Grid.AllowUserToAddRows = false;
             frm.Grid.AllowUserToDeleteRows = false;
             frm.ToolBar.Items.Add("Close", null, (s, e) => frm.Close());
-            frm.Grid.DataSource = _Table;
+            frm.Fill_Grid();
             frm.Show();
             return frm;
         }
