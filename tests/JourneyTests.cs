@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using SolvoRio.eManifest_System;
 using SolvoRio.Library.ControlForm;
@@ -30,17 +28,8 @@ namespace eManifest_SA.Tests {
             if (gateway != null && !gateway.HasExited) { gateway.Kill(); gateway.WaitForExit(); }
         }
 
-        /// <summary>Starts the stand-in on the App.config URL and waits until it answers.</summary>
         void Start_Gateway() {
-            string uURL = System.Configuration.ConfigurationManager.AppSettings["uCustomsGateway_URL"];
-            string uExe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe"));
-            gateway = Process.Start(new ProcessStartInfo("mono", "\"" + uExe + "\" " + uURL) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++) {
-                try { using (WebClient web = new WebClient()) { web.DownloadString(uURL); } }
-                catch (WebException ex) { if (ex.Response != null) { return; } }
-                System.Threading.Thread.Sleep(100);
-            }
-            throw new Exception("The gateway stand-in did not start.");
+            gateway = UiHelper.Start_StandIn("stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe", System.Configuration.ConfigurationManager.AppSettings["uCustomsGateway_URL"]);
         }
 
         /// <summary>Answers the journey pick list by choosing _SCN.</summary>

@@ -17,28 +17,14 @@ namespace eManifest_SA.Tests {
     /// Runs the live-service stand-in (stubs/LiveService) for the tests, on App.config's LiveService_URL.
     /// </summary>
     public class LiveServiceFixture : IDisposable {
-        public static readonly string Root = Find_Root();
         Process _Server;
 
         public LiveServiceFixture() { Start(); }
 
-        static string Find_Root() {
-            string uDir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(uDir, "eManifest_SA.sln"))) { uDir = Path.GetDirectoryName(uDir.TrimEnd('/')); }
-            return uDir;
-        }
-
-        /// <summary>Starts the stand-in serving _DataFolder (default: its own Data) and waits until it answers.</summary>
+        /// <summary>Starts the stand-in serving _DataFolder (default: its own Data).</summary>
         public void Start(string _DataFolder = null) {
             Stop();
-            string uExe = Path.Combine(Root, "stubs/LiveService/bin/Debug/net48/LiveService.exe");
-            if (!File.Exists(uExe)) { Process.Start("dotnet", "build \"" + Path.Combine(Root, "stubs/LiveService/LiveService.csproj") + "\"").WaitForExit(); }
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + uExe + "\" " + Live_Request.URL + (_DataFolder == null ? "" : " \"" + _DataFolder + "\"")) { UseShellExecute = false, RedirectStandardOutput = true };
-            _Server = Process.Start(psi);
-            System.Threading.ManualResetEventSlim started = new System.Threading.ManualResetEventSlim();
-            _Server.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("Live service stand-in on")) { started.Set(); } };
-            _Server.BeginOutputReadLine();
-            if (!started.Wait(15000)) { throw new Exception("The live service stand-in did not start (is the port taken?)."); }
+            _Server = UiHelper.Start_StandIn("stubs/LiveService/bin/Debug/net48/LiveService.exe", _DataFolder == null ? new[] { Live_Request.URL } : new[] { Live_Request.URL, _DataFolder });
         }
 
         public void Stop() {
@@ -195,7 +181,7 @@ namespace eManifest_SA.Tests {
         public void Live_Update_Yes_Records_The_Time_And_Starts_The_Updater() {
             string uWork = Path.Combine(Path.GetTempPath(), "w7_liveupdate"), uCwd = Environment.CurrentDirectory;
             string uPatch = Path.Combine(Application.StartupPath, "LiveUpdate_TestProbe.txt");
-            string uUpdater = Path.Combine(LiveServiceFixture.Root, "stubs/UpdateManager/bin/Debug/net48/RAUpdate_MainShell.exe");
+            string uUpdater = Path.Combine(UiHelper.Root, "stubs/UpdateManager/bin/Debug/net48/RAUpdate_MainShell.exe");
             if (Directory.Exists(uWork)) { Directory.Delete(uWork, true); }
             Directory.CreateDirectory(Path.Combine(uWork, "UpdateManager"));
             Directory.CreateDirectory(Path.Combine(uWork, "LiveUpdate"));

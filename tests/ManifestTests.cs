@@ -4,7 +4,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using SolvoRio.eManifest_System;
@@ -21,12 +20,7 @@ namespace eManifest_SA.Tests {
         Process Gateway;
 
         public ManifestGateway() {
-            string uExe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe"));
-            Uri uri = new Uri(ConfigurationManager.AppSettings["uCustomsGateway_URL"]);
-            Gateway = Process.Start(new ProcessStartInfo("mono", "\"" + uExe + "\" " + uri) { UseShellExecute = false });
-            for (int i = 0; i < 50; i++) {
-                try { using (new TcpClient(uri.Host, uri.Port)) { return; } } catch (SocketException) { System.Threading.Thread.Sleep(100); }
-            }
+            Gateway = UiHelper.Start_StandIn("stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe", ConfigurationManager.AppSettings["uCustomsGateway_URL"]);
         }
 
         public void Dispose() {

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -83,6 +85,28 @@ namespace eManifest_SA.Tests {
             foreach (var rTable in SolvoRio.RA_Menu.EMS_Class.SQL_Sync.Schema()) {
                 ByAppConfig.Execute("CREATE TABLE " + rTable.Key + " (" + string.Join(", ", rTable.Value) + ")");
             }
+        }
+
+        /// <summary>The repository's root folder.</summary>
+        public static readonly string Root = Find_Root();
+
+        static string Find_Root() {
+            string uDir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(uDir, "eManifest_SA.sln"))) { uDir = Path.GetDirectoryName(uDir.TrimEnd('/')); }
+            return uDir;
+        }
+
+        /// <summary>
+        /// Starts the stand-in _Exe (a path from the root) with _Args and waits for the line it
+        /// prints once it listens; fails when none comes (its port taken, for one).
+        /// </summary>
+        public static Process Start_StandIn(string _Exe, params string[] _Args) {
+            Process p = Process.Start(new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(Root, _Exe) }.Concat(_Args).Select(a => "\"" + a + "\""))) { UseShellExecute = false, RedirectStandardOutput = true });
+            System.Threading.ManualResetEventSlim started = new System.Threading.ManualResetEventSlim();
+            p.OutputDataReceived += (s, e) => { if (e.Data != null) { started.Set(); } };
+            p.BeginOutputReadLine();
+            if (!started.Wait(15000)) { throw new Exception(_Exe + " did not start (is its port taken?)."); }
+            return p;
         }
 
         public static void Close_Mdi(Form _Main) {
