@@ -43,7 +43,7 @@ namespace SolvoRio.RA_Menu.EMS_Ocean {
 
         /// <summary>A document's fields as the gateway's &lt;Document&gt; (from OceanDoc or OceanRectify).</summary>
         public static XElement Document(DataRow _Row) {
-            return new XElement("Document", Doc_Fields.Select(f => new XElement(f, _Row[f] is decimal ? (object)(decimal)_Row[f] : _Row[f].ToString())));
+            return new XElement("Document", Doc_Fields.Select(f => new XElement(f, _Row[f])));
         }
     }
 }

@@ -19,8 +19,7 @@ namespace SolvoRio.RA_Menu.JourneySCN {
             string uSCN = SCN_Entry.Pick_Journey(_Owner, uCaption, "Accepted");
             if (uSCN == null) { return; }
             DataRow rJourney = ByAppConfig.GetTable("SELECT * FROM JourneySCN WHERE SCN_No = @p0", uSCN).Rows[0];
-            string uXML = uCustomsGateway.Message("SCN", new XElement("Journey", aField.Select(f => new XElement(f,
-                rJourney[f] is DateTime ? ((DateTime)rJourney[f]).ToString("yyyy-MM-ddTHH:mm:ss") : rJourney[f].ToString()))));
+            string uXML = uCustomsGateway.Message("SCN", new XElement("Journey", aField.Select(f => new XElement(f, rJourney[f]))));
             string uRef_No, uErrors;
             string uStatus = uCustomsGateway.Submit("SCN", uSCN, null, uXML, out uRef_No, out uErrors);
             if (uStatus == null) { MessageBox.Show(uCustomsGateway.Unreachable_Text, uCaption); return; }
