@@ -15,6 +15,7 @@ namespace eManifest_SA.Tests {
     public class JourneyTests : IDisposable {
         readonly SA_MainMenu_New main;
         Process gateway;
+        readonly string State_File = System.IO.Path.GetTempFileName();
 
         public JourneyTests() {
             UiHelper.Fresh_Database();
@@ -26,10 +27,11 @@ namespace eManifest_SA.Tests {
             main.Close();
             main.Dispose();
             if (gateway != null && !gateway.HasExited) { gateway.Kill(); gateway.WaitForExit(); }
+            System.IO.File.Delete(State_File);
         }
 
         void Start_Gateway() {
-            gateway = UiHelper.Start_StandIn("stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe", System.Configuration.ConfigurationManager.AppSettings["uCustomsGateway_URL"]);
+            gateway = UiHelper.Start_StandIn("stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe", System.Configuration.ConfigurationManager.AppSettings["uCustomsGateway_URL"], State_File);
         }
 
         /// <summary>Answers the journey pick list by choosing _SCN.</summary>
@@ -108,16 +110,17 @@ namespace eManifest_SA.Tests {
         }
 
         [Fact]
-        public void ETD_Before_ETA_Comes_Back_Rejected_And_ErrorStatus_Shows_It() {
+        public void ETD_Before_ETA_Comes_Back_Rejected_And_ErrorStatus_Shows_Every_Error() {
             Start_Gateway();
             Add_Journey("SCN001", "2026-03-02 08:00", "2026-03-01 18:00");
+            ByAppConfig.Execute("UPDATE JourneySCN SET Vessel_ID = NULL, Voyage_No = NULL");
             var aText = UiHelper.Answer(() => SubmitTrx.NewSCN(main), Pick("SCN001"), DialogResult.OK);
             Assert.Contains(aText, t => t.Contains("SCN001 Rejected") && t.Contains("ETD is before ETA."));
             Assert.Equal("Rejected", Journey("SCN001")["Status"]);
             UiHelper.Click(main, "JourneyError_Menu_ItemClick");
-            DataRow r = Top<UIForm2>().Table.Rows.Cast<DataRow>().Single();
-            Assert.Equal("SCN001", r["SCN_No"]);
-            Assert.Equal("ETD is before ETA.", r["Errors"]);
+            DataGridView grid = Top<UIForm2>().Grid;
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("SCN001", r.Cells["SCN_No"].Value));
+            Assert.Equal(new[] { "Vessel_ID is missing.", "Voyage_No is missing.", "ETD is before ETA." }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Errors"].Value));
         }
 
         [Fact]
@@ -138,6 +141,11 @@ namespace eManifest_SA.Tests {
             Assert.Contains(Top<UIForm2>().Table.Rows.Cast<DataRow>(), r => r["Status"].Equals("Accepted") && r["Ref_No"].Equals(uRef));
             UiHelper.Answer(() => UiHelper.Click(main, "JourneyTrack_Menu_ItemClick"), Pick("SCN001"));
             Assert.Equal(new[] { "Rejected", "Accepted" }, Top<UIForm2>().Grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRow)r.Tag)["Status"].ToString()));
+            // Find lists the journeys matching the box, still in time order.
+            ByAppConfig.Execute("INSERT INTO SA_Submission (Msg_Type, SCN_No, Status, Submit_Time) VALUES ('SCN', 'SCN002', 'Rejected', @p0)", DateTime.Now.AddDays(-1));
+            Top<UIForm2>().Filter_Text.Text = "SCN00";
+            Top<UIForm2>().ToolBar.Items.Cast<ToolStripItem>().Single(i => i.Text == "Find").PerformClick();
+            Assert.Equal(new[] { "SCN002 Rejected", "SCN001 Rejected", "SCN001 Accepted" }, Top<UIForm2>().Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SCN_No"].Value + " " + r.Cells["Status"].Value));
             UiHelper.Answer(() => UiHelper.Click(main, "JourneyView_Menu_ItemClick"), Pick("SCN001"));
             UIForm frm = Top<UIForm>();
             Assert.Equal("Accepted", frm["Status"]);

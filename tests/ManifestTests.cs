@@ -15,23 +15,31 @@ using SolvoRio.RA_SQL.ConnectSQL;
 using Xunit;
 
 namespace eManifest_SA.Tests {
-    /// <summary>Starts the customs gateway stand-in for the manifest tests and stops it after them.</summary>
+    /// <summary>Starts the customs gateway stand-in, on a state file of its own, for the manifest tests and stops it after them.</summary>
     public class ManifestGateway : IDisposable {
         Process Gateway;
+        readonly string State_File = Path.GetTempFileName();
 
-        public ManifestGateway() {
-            Gateway = UiHelper.Start_StandIn("stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe", ConfigurationManager.AppSettings["uCustomsGateway_URL"]);
+        public ManifestGateway() { Restart(); }
+
+        /// <summary>Stops the stand-in if it runs and starts it again on the same state file.</summary>
+        public void Restart() {
+            if (Gateway != null && !Gateway.HasExited) { Gateway.Kill(); Gateway.WaitForExit(); }
+            Gateway = UiHelper.Start_StandIn("stubs/uCustomsGateway/bin/Debug/net48/uCustomsGateway.exe", ConfigurationManager.AppSettings["uCustomsGateway_URL"], State_File);
         }
 
         public void Dispose() {
             if (!Gateway.HasExited) { Gateway.Kill(); }
+            File.Delete(State_File);
         }
     }
 
     public class ManifestTests : IClassFixture<ManifestGateway>, IDisposable {
         static SA_MainMenu_New Main;
+        readonly ManifestGateway Gateway;
 
-        public ManifestTests() {
+        public ManifestTests(ManifestGateway _Gateway) {
+            Gateway = _Gateway;
             UiHelper.Fresh_Database();
             if (Main == null) { System.Collections.Generic.List<string> aMsg; Main = UiHelper.Start(out aMsg); }
             SolvoRio.RA_Global.SystemValue.Split_Size = 1200;
@@ -107,6 +115,18 @@ namespace eManifest_SA.Tests {
         }
 
         [Fact]
+        public void What_The_Gateway_Accepted_Lasts_Across_Its_Restart() {
+            Journey("SCN-G1", true);
+            Doc("G1-D1", "SCN-G1");
+            Gateway.Restart();
+            Submit("SCN-G1");
+            Assert.Equal("Accepted", Field("SELECT Status FROM OceanDoc WHERE Doc_No = 'G1-D1'"));
+            Journey("SCN-G2", true);
+            const string uRef = "SELECT Ref_No FROM SA_Submission WHERE SCN_No = @p0";
+            Assert.True(string.CompareOrdinal(Field(uRef, "SCN-G2"), Field(uRef, "SCN-G1")) > 0);
+        }
+
+        [Fact]
         public void Three_Documents_With_Split_Size_Two_Go_In_Two_Messages() {
             Journey("SCN-S1", true);
             Doc("S1-D1", "SCN-S1"); Doc("S1-D2", "SCN-S1"); Doc("S1-D3", "SCN-S1"); Doc("S1-D0", "SCN-S1", _Status: "Accepted");
@@ -121,12 +141,13 @@ namespace eManifest_SA.Tests {
         [Fact]
         public void Document_Of_Unaccepted_Journey_Is_Rejected_And_Shown_In_Status_Screens() {
             Journey("SCN-U1", false);
-            Doc("U1-D1", "SCN-U1");
+            Doc("U1-D1", "SCN-U1", 0, 0);
             string uText = string.Join("/", UiHelper.Answer(() => UiHelper.Click(Main, "SubmitMFT_Menu_ItemClick"), Choose("SCN-U1"), DialogResult.OK));
             Assert.Contains("Rejected", uText);
             Assert.Equal("Rejected", Field("SELECT Status FROM OceanDoc WHERE Doc_No = 'U1-D1'"));
             UiHelper.Click(Main, "MstrMFT_ErrorStatus_ItemClick");
-            Assert.Contains("SCN_No SCN-U1 has not been accepted.", Top<UIForm2>().Table.Rows[0]["Errors"].ToString());
+            Assert.Equal(new[] { "SCN_No SCN-U1 has not been accepted.", "Document U1-D1: Pkg_Qty must be greater than 0.", "Document U1-D1: Gross_Weight must be greater than 0." },
+                Top<UIForm2>().Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Errors"].Value));
             UiHelper.Click(Main, "MstrMFTStatus_Menu_ItemClick");
             Assert.Equal("Rejected", Top<UIForm2>().Table.Rows[0]["Status"]);
         }
@@ -185,7 +206,7 @@ namespace eManifest_SA.Tests {
             System.Collections.Generic.List<string> aText = UiHelper.Answer(() => UiHelper.Click(Main, "MFTReport_ItemClick"), Choose("SCN-R1"), DialogResult.Cancel);
             Assert.Contains(aText, t => t.StartsWith("Manifest Report SCN-R1"));
             decimal[] aTotal = ReportMFT.Totals(ByAppConfig.GetTable("SELECT * FROM OceanDoc WHERE SCN_No = 'SCN-R1'"));
-            Assert.Equal(new[] { 15m, 150.25m }, aTotal);
+            Assert.Equal(new[] { 15m, 150.25m, 2m }, aTotal);
         }
     }
 }

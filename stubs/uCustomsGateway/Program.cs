@@ -1,4 +1,5 @@
 // Stands in for the customs gateway: takes the program's SCN/MFT/AMD/CAN XML messages over HTTP (see GATEWAY protocol), checks them and answers Accepted with a reference number or Rejected with the errors.
+// What it accepted and its reference counters last across restarts in a state file: one "Kind<TAB>Key[<TAB>Count]" line each.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,12 +14,19 @@ namespace uCustomsGateway {
         static readonly HashSet<string> aSCN = new HashSet<string>();
         static readonly HashSet<string> aDoc = new HashSet<string>();
         static readonly Dictionary<string, int> aCounter = new Dictionary<string, int>();
+        static string uStateFile;
         static readonly string[] aDocField = { "Doc_No", "Shipper", "Consignee", "Port_Loading", "Port_Discharge" };
 
         public static int Main(string[] args) {
-            if (args.Length != 1 || !args[0].StartsWith("http://127.0.0.1:")) {
-                Console.Error.WriteLine("usage: uCustomsGateway.exe http://127.0.0.1:PORT/  (the App.config key uCustomsGateway_URL)");
+            if (args.Length < 1 || args.Length > 2 || !args[0].StartsWith("http://127.0.0.1:")) {
+                Console.Error.WriteLine("usage: uCustomsGateway.exe http://127.0.0.1:PORT/ [StateFile]  (the App.config key uCustomsGateway_URL; state file default: beside the exe)");
                 return 1;
+            }
+            uStateFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uCustomsGateway.state");
+            foreach (string[] aPart in File.Exists(uStateFile) ? File.ReadAllLines(uStateFile).Select(l => l.Split('\t')) : new string[0][]) {
+                if (aPart[0] == "SCN") { aSCN.Add(aPart[1]); }
+                else if (aPart[0] == "DOC") { aDoc.Add(aPart[1]); }
+                else if (aPart[0] == "COUNT") { aCounter[aPart[1]] = int.Parse(aPart[2]); }
             }
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(args[0].EndsWith("/") ? args[0] : args[0] + "/");
@@ -77,6 +85,7 @@ namespace uCustomsGateway {
             int iCount;
             aCounter.TryGetValue(uDay, out iCount);
             aCounter[uDay] = ++iCount;
+            File.WriteAllLines(uStateFile, aSCN.Select(k => "SCN\t" + k).Concat(aDoc.Select(k => "DOC\t" + k)).Concat(aCounter.Select(k => "COUNT\t" + k.Key + "\t" + k.Value)));
             return new XElement("Response", new XAttribute("Status", "Accepted"), new XAttribute("RefNo", uDay + "-" + iCount.ToString("0000"))).ToString();
         }
 
