@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Installs what is missing (Mono, Xvfb, PostgreSQL; as root with apt-get) and starts
-# PostgreSQL with the program's role and database (see src/App.config).
+# PostgreSQL with the program's role and database (see src/App.config) and the tests' own
+# database (tests/App.config).
 set -e
 need=()
 command -v mono >/dev/null || need+=(mono-devel)
@@ -14,5 +15,7 @@ cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
 pg_ctlcluster $cluster start 2>/dev/null || true
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'emanifest'\"" | grep -q 1 ||
     su postgres -c "psql -qc \"CREATE ROLE emanifest LOGIN PASSWORD 'emanifest'\""
-su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'emanifest'\"" | grep -q 1 ||
-    su postgres -c "psql -qc 'CREATE DATABASE emanifest OWNER emanifest'"
+for db in emanifest emanifest_test; do
+    su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = '$db'\"" | grep -q 1 ||
+        su postgres -c "psql -qc 'CREATE DATABASE $db OWNER emanifest'"
+done
