@@ -92,7 +92,11 @@ namespace eManifest_SA.Tests {
             string uDatabase = new Npgsql.NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["uCustomsSA"].ConnectionString).Database;
             Form owner = Owner();
             try {
-                List<string> aText = UiHelper.Answer(() => WebConfig.WebConfig_SQL(owner, "uCustomsSA"), Fill("Database", "emanifest_missing"), DialogResult.OK);
+                List<string> aText = UiHelper.Answer(() => WebConfig.WebConfig_SQL(owner, "uCustomsSA"), Fill("Port", "0", "Database", "emanifest_missing"), DialogResult.OK);
+                Assert.Contains("Port 0 is not a number from 1 to 65535.", aText[1]);
+                Assert.Equal(uSaved, File.ReadAllText(uFile));
+
+                aText = UiHelper.Answer(() => WebConfig.WebConfig_SQL(owner, "uCustomsSA"), Fill("Database", "emanifest_missing"), DialogResult.OK);
                 Assert.Contains(uDatabase, aText[0]);
                 Assert.Contains("does not open", aText[1]);
                 Assert.Contains("Database=emanifest_missing", ConfigurationManager.ConnectionStrings["uCustomsSA"].ConnectionString);

@@ -124,18 +124,23 @@ namespace eManifest_SA.Tests {
         [Theory]
         [InlineData(null, "Code cannot be empty.")]
         [InlineData("AA", "Code AA already exists.")]
-        public void Empty_Or_Duplicate_Code_Is_Refused_And_Nothing_Written(string _Code, string _Message) {
+        [InlineData("CODE_OF_37_CHARS_FOR_A_30_CHAR_COLUMN", "too long")]
+        public void Refused_Code_Writes_Nothing_And_Stays_To_Be_Corrected(string _Code, string _Message) {
             ByAppConfig.Execute("INSERT INTO CT_KindType VALUES ('AA', 'Kind A')");
             UIForm2 frm = Open("CTKindType_MenuItem_ItemClick");
             frm.Grid.Rows[0].Cells[1].Value = "Changed";
             frm.Grid.Rows.Add("BB", "Kind B");
-            frm.Grid.Rows.Add(_Code, "Bad");
+            int iBad = frm.Grid.Rows.Add(_Code, "Bad");
             bool lSaved = true;
             List<string> aMsg = UiHelper.Answer(() => lSaved = frm.Save(), DialogResult.OK);
             Assert.False(lSaved);
             Assert.Contains(aMsg, m => m.Contains(_Message));
             Assert.Equal(new[] { "AA" }, Codes("CT_KindType"));
             Assert.Equal("Kind A", ByAppConfig.GetTable("SELECT Description FROM CT_KindType").Rows[0][0]);
+            frm.Grid.Rows[iBad].Cells[0].Value = "CC";
+            Assert.True(frm.Save());
+            Assert.Equal(new[] { "AA", "BB", "CC" }, Codes("CT_KindType"));
+            Assert.Equal("Changed", ByAppConfig.GetTable("SELECT Description FROM CT_KindType WHERE Code = 'AA'").Rows[0][0]);
         }
 
         [Fact]

@@ -127,8 +127,9 @@ namespace SolvoRio.Library.StandardForm {
         }
 
         /// <summary>
-        /// Writes the grid's inserts, updates and deletes back to the table. A row whose key is
-        /// empty or already taken is refused with a message, and then nothing is written.
+        /// Writes the grid's inserts, updates and deletes back to the table in one transaction. A
+        /// row whose key is empty or already taken, or a value the database refuses, is refused
+        /// with a message, and then nothing is written and the grid keeps what was typed.
         /// </summary>
         public bool Save() {
             Grid.EndEdit();
@@ -156,8 +157,11 @@ namespace SolvoRio.Library.StandardForm {
             DBLayer_Connection _Connect = ByAppConfig.Open();
             using (_Connect.SQL_Connection)
             using (NpgsqlDataAdapter da = new NpgsqlDataAdapter("SELECT * FROM " + SQL_Table, _Connect.SQL_Connection))
-            using (NpgsqlCommandBuilder cb = new NpgsqlCommandBuilder(da)) {
-                da.Update(Table);
+            using (NpgsqlCommandBuilder cb = new NpgsqlCommandBuilder(da))
+            using (NpgsqlTransaction tx = _Connect.SQL_Connection.BeginTransaction()) {
+                da.AcceptChangesDuringUpdate = false;
+                try { da.Update(Table); } catch (PostgresException ex) { MessageBox.Show(ex.MessageText, Text); return false; }
+                tx.Commit();
             }
             Load_Table();
             return true;

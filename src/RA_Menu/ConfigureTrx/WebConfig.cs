@@ -20,7 +20,7 @@ namespace SolvoRio.RA_Menu.ConfigureTrx {
             if (aText == null) { return; }
 
             int iPort;
-            if (!int.TryParse(aText[1].Trim(), out iPort)) { MessageBox.Show(_Owner, "Port " + aText[1] + " is not a number.", "Appl. Configuration"); return; }
+            if (!int.TryParse(aText[1].Trim(), out iPort) || iPort < 1 || iPort > 65535) { MessageBox.Show(_Owner, "Port " + aText[1] + " is not a number from 1 to 65535.", "Appl. Configuration"); return; }
             rBuilder.Host = aText[0].Trim();
             rBuilder.Port = iPort;
             rBuilder.Database = aText[2].Trim();
