@@ -28,6 +28,7 @@ namespace eManifest_SA.Tests {
             Document("BL-4", "SCN-OPEN");
             Submission("SCN", "SCN-OLD", null);
             Submission("MFT", "SCN-OLD", null);
+            ByAppConfig.Execute("UPDATE SA_Submission SET Message = @p0 WHERE Msg_Type = 'MFT'", "<Message Type=\"MFT\"><SCN_No>SCN-OLD</SCN_No><Document><Doc_No>BL-1</Doc_No></Document><Document><Doc_No>BL-2</Doc_No></Document></Message>");
             Submission("AMD", null, "BL-1");
             Submission("SCN", "SCN-LATE", null);
             ByAppConfig.Execute("INSERT INTO OceanRectify (Rectify_Type, Doc_No, Reason_Code, Status) VALUES (@p0, @p1, @p2, @p3)", "AMD", "BL-1", "R01", "Accepted");
@@ -105,7 +106,7 @@ namespace eManifest_SA.Tests {
             frm = main.MdiChildren.OfType<UIForm2>().Single(f => !f.IsDisposed);
             frm.Filter_Text.Text = "BL-1";
             frm.Load_Table();
-            Assert.Equal(new[] { "Ocean Doc", "Rectify AMD", "Submission AMD" },
+            Assert.Equal(new[] { "Ocean Doc", "Rectify AMD", "Submission AMD", "Submission MFT" },
                 frm.Table.Rows.Cast<DataRow>().Select(r => r["Record"].ToString()).OrderBy(s => s).ToArray());
             frm.Filter_Text.Text = "BL-3";
             frm.Load_Table();

@@ -20,13 +20,14 @@ namespace SolvoRio.RA_Menu.EMS_Class {
 
         /// <summary>
         /// The history of an ocean document: the document, its amendments or cancellation and its
-        /// submissions, filtered by document no.
+        /// submissions (each manifest message that carried it among them), filtered by document no.
         /// </summary>
         public static void By_OceanDoc(Form _Owner) {
             UIForm2.Inquiry(_Owner, "History by Ocean Document",
                 "SELECT 'Ocean Doc' AS Record, Doc_No, SCN_No, Shipper || ' / ' || Consignee AS Detail, Status, Ref_No, NULL::timestamp AS Date_Time FROM OceanDoc_Hist"
                 + " UNION ALL SELECT 'Rectify ' || COALESCE(r.Rectify_Type, ''), r.Doc_No, d.SCN_No, r.Reason_Code, r.Status, r.Ref_No, NULL FROM OceanRectify_Hist r LEFT JOIN OceanDoc_Hist d ON d.Doc_No = r.Doc_No"
                 + " UNION ALL SELECT 'Submission ' || COALESCE(Msg_Type, ''), Doc_No, SCN_No, Errors, Status, Ref_No, Submit_Time FROM SA_Submission_Hist WHERE Doc_No IS NOT NULL"
+                + " UNION ALL SELECT 'Submission MFT', unnest(xpath('/Message/Document/Doc_No/text()', Message::xml))::text, SCN_No, Errors, Status, Ref_No, Submit_Time FROM SA_Submission_Hist WHERE Msg_Type = 'MFT'"
                 + " ORDER BY 2, 1, 7", "Doc_No");
         }
     }

@@ -26,10 +26,10 @@ namespace SolvoRio.RA_Menu.EMS_Ocean {
             }
         }
 
-        /// <summary>Total packages and gross weight of the documents that are not cancelled.</summary>
+        /// <summary>Total packages, gross weight and count of the documents that are not cancelled.</summary>
         public static decimal[] Totals(DataTable _Docs) {
             DataRow[] aDoc = _Docs.Rows.Cast<DataRow>().Where(r => r["Status"].ToString() != "Cancelled").ToArray();
-            return new[] { aDoc.Sum(r => r["Pkg_Qty"] is decimal ? (decimal)r["Pkg_Qty"] : 0m), aDoc.Sum(r => r["Gross_Weight"] is decimal ? (decimal)r["Gross_Weight"] : 0m) };
+            return new[] { aDoc.Sum(r => r["Pkg_Qty"] is decimal ? (decimal)r["Pkg_Qty"] : 0m), aDoc.Sum(r => r["Gross_Weight"] is decimal ? (decimal)r["Gross_Weight"] : 0m), aDoc.Length };
         }
 
         /// <summary>The report of one journey as a document to preview or print, page by page.</summary>
@@ -72,7 +72,7 @@ namespace SolvoRio.RA_Menu.EMS_Ocean {
                     if (e.HasMorePages) { return; }
                     g.DrawLine(Pens.Black, x, y, e.MarginBounds.Right, y);
                     y += 3;
-                    Line(new[] { "Total", dtDoc.Rows.Count + " documents", "(excl. cancelled)", "", "", aTotal[0].ToString(), "", aTotal[1].ToString(), "" }, fBold);
+                    Line(new[] { "Total", aTotal[2] + " documents", "(excl. cancelled)", "", "", aTotal[0].ToString(), "", aTotal[1].ToString(), "" }, fBold);
                 }
             };
             return doc;

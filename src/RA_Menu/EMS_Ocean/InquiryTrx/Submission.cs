@@ -9,7 +9,7 @@ namespace SolvoRio.RA_Menu.EMS_Ocean.InquiryTrx {
         }
 
         public static void ErrorStatus(Form _Owner) {
-            UIForm2.Inquiry(_Owner, "Manifest Error Status", "SELECT Msg_ID, SCN_No, Submit_Time, Errors, Message FROM SA_Submission WHERE Msg_Type = 'MFT' AND Status = 'Rejected' ORDER BY Msg_ID DESC", "SCN_No");
+            UIForm2.Inquiry(_Owner, "Manifest Error Status", "SELECT Msg_ID, SCN_No, Submit_Time, regexp_split_to_table(Errors, E'\\r?\\n') AS Errors, Message FROM SA_Submission WHERE Msg_Type = 'MFT' AND Status = 'Rejected' ORDER BY Msg_ID DESC", "SCN_No");
         }
     }
 }

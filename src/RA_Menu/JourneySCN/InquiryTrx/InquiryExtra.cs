@@ -21,7 +21,7 @@ namespace SolvoRio.RA_Menu.JourneySCN.InquiryTrx {
             string uSCN = SCN_Entry.Pick_Journey(_Owner, "Journey Track", null);
             if (uSCN == null) { return; }
             UIForm2 frm = UIForm2.Inquiry(_Owner, "Journey Track - " + uSCN,
-                "SELECT SCN_No, Msg_Type, Doc_No, Submit_Time, Status, Ref_No, Errors, Msg_ID FROM SA_Submission", "SCN_No");
+                "SELECT SCN_No, Msg_Type, Doc_No, Submit_Time, Status, Ref_No, Errors, Msg_ID FROM SA_Submission ORDER BY Submit_Time, Msg_ID", "SCN_No");
             frm.Filter_Text.Text = uSCN;
             frm.Load_Table();
             frm.Table.DefaultView.RowFilter = "SCN_No = '" + uSCN.Replace("'", "''") + "'";
