@@ -10,10 +10,8 @@ namespace SolvoRio.RA_Menu.JourneySCN.InquiryTrx {
         }
 
         public static void ErrorStatus(Form _Owner) {
-            UIForm2 frm = UIForm2.Inquiry(_Owner, "Journey Error Status",
+            UIForm2.Inquiry(_Owner, "Journey Error Status",
                 "SELECT SCN_No, Submit_Time, regexp_split_to_table(Errors, E'\\r?\\n') AS Errors, Msg_ID FROM SA_Submission WHERE Msg_Type = 'SCN' AND Status = 'Rejected' ORDER BY Submit_Time, Msg_ID", "SCN_No");
-            frm.Grid.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            frm.Grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
         }
     }
 }
