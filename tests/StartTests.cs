@@ -30,6 +30,8 @@ namespace eManifest_SA.Tests {
                 foreach (string g in new[] { "ribbonPageGroup_SCNSubmit", "ribbonPageGroup_MFTSubmit", "ribbonPageGroup_MFTCancel", "ribbonPageGroup_JourneyExtra" }) {
                     Assert.False(UiHelper.Field<RibbonPageGroup>(frm, g).Enabled, g);
                 }
+                ContextMenuStrip menu = UiHelper.All_Controls(frm).First(c => c.Name == "ApplicationButton").ContextMenuStrip;
+                Assert.False(((ToolStripMenuItem)menu.Items["barSubItem17"]).DropDownItems["RA_Gateway"].Available);
             } finally { frm.Dispose(); }
         }
 

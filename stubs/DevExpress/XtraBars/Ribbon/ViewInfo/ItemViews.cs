@@ -91,6 +91,7 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
         public static void Sync(Control control)
         {
             var item = control.Tag as BarItem;
+            if (control.ContextMenuStrip != null) Sync(control.ContextMenuStrip.Items);
             if (item == null) return;
             control.Text = item.DisplayText;
             control.Visible = item.IsShown;
@@ -98,7 +99,6 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
             var check = item as BarCheckItem;
             var box = control as CheckBox;
             if (check != null && box != null) box.Checked = check.Checked;
-            if (control.ContextMenuStrip != null) Sync(control.ContextMenuStrip.Items);
         }
 
         public static void Sync(ToolStripItemCollection items)
