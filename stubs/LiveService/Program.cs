@@ -70,7 +70,8 @@ namespace LiveService {
             foreach (string uKey in _Query.AllKeys.Where(k => k != null && dtTable.Columns.Contains(k))) {
                 string uValue = _Query[uKey].Trim();
                 foreach (DataRow row in dtTable.Rows.Cast<DataRow>().ToList()) {
-                    if (!string.Equals(Convert.ToString(row[uKey], CultureInfo.InvariantCulture).Trim(), uValue, StringComparison.OrdinalIgnoreCase)) { dtTable.Rows.Remove(row); }
+                    string uCell = row[uKey] is DateTime ? ((DateTime)row[uKey]).ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture) : Convert.ToString(row[uKey], CultureInfo.InvariantCulture);
+                    if (!string.Equals(uCell.Trim(), uValue, StringComparison.OrdinalIgnoreCase)) { dtTable.Rows.Remove(row); }
                 }
             }
             dsTable.Tables.Add(dtTable);
