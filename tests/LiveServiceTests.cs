@@ -76,13 +76,14 @@ namespace eManifest_SA.Tests {
         }
 
         [Fact]
-        public void Journey_Download_Twice_Stores_Each_Journey_Once_And_Keeps_Local_Ones() {
+        public void Journey_Download_Twice_Stores_Each_Journey_Once_And_Keeps_Local_And_Posted_Ones() {
             ByAppConfig.Execute("INSERT INTO JourneySCN (SCN_No, Vessel_Name) VALUES ('SCN260101', 'LOCAL EDIT')");
+            ByAppConfig.Execute("INSERT INTO JourneySCN_Hist (SCN_No, Status) VALUES ('SCN260103', 'Accepted')");
             List<string> aFirst = UiHelper.Answer(() => UiHelper.Click(_Main, "JourneyDownload_Menu_ItemClick"));
             List<string> aSecond = UiHelper.Answer(() => UiHelper.Click(_Main, "JourneyDownload_Menu_ItemClick"));
-            Assert.Contains("2 new journey(s) of 3", aFirst.Single());
+            Assert.Contains("1 new journey(s) of 3", aFirst.Single());
             Assert.Contains("0 new journey(s) of 3", aSecond.Single());
-            Assert.Equal(3, Count("JourneySCN"));
+            Assert.Equal(2, Count("JourneySCN"));
             Assert.Equal("LOCAL EDIT", ByAppConfig.GetTable("SELECT Vessel_Name FROM JourneySCN WHERE SCN_No = 'SCN260101'").Rows[0][0]);
             Assert.Equal(new DateTime(2026, 1, 7, 6, 30, 0), ByAppConfig.GetTable("SELECT ETA FROM JourneySCN WHERE SCN_No = 'SCN260102'").Rows[0][0]);
         }

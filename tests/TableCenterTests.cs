@@ -121,6 +121,22 @@ namespace eManifest_SA.Tests {
             Assert.Equal(new[] { "EUR Euro", "MYR Malaysian Ringgit" }, dtTable.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
         }
 
+        [Fact]
+        public void A_Row_Changed_In_Another_Screen_Is_Refused_With_A_Message() {
+            ByAppConfig.Execute("INSERT INTO Vsl_Profile VALUES ('V1', 'Sea Lantern')");
+            UIForm2 frmFirst = Open("VslProfile_Menu_ItemClick");
+            UiHelper.Click(_Main, "uVslProfile_Menu_ItemClick");
+            UIForm2 frmSecond = _Main.MdiChildren.OfType<UIForm2>().Last();
+            frmFirst.Grid.Rows[0].Cells[1].Value = "MV Sea Lantern";
+            Assert.True(frmFirst.Save());
+            frmSecond.Grid.Rows[0].Cells[1].Value = "Lantern";
+            bool lSaved = true;
+            List<string> aMsg = UiHelper.Answer(() => lSaved = frmSecond.Save(), DialogResult.OK);
+            Assert.False(lSaved);
+            Assert.Contains(aMsg, m => m.Contains("changed elsewhere"));
+            Assert.Equal("MV Sea Lantern", ByAppConfig.GetTable("SELECT Description FROM Vsl_Profile").Rows[0][0]);
+        }
+
         [Theory]
         [InlineData(null, "Code cannot be empty.")]
         [InlineData("AA", "Code AA already exists.")]

@@ -128,8 +128,9 @@ namespace SolvoRio.Library.StandardForm {
 
         /// <summary>
         /// Writes the grid's inserts, updates and deletes back to the table in one transaction. A
-        /// row whose key is empty or already taken, or a value the database refuses, is refused
-        /// with a message, and then nothing is written and the grid keeps what was typed.
+        /// row whose key is empty or already taken, a value the database refuses, or a row changed
+        /// elsewhere since it was loaded, is refused with a message, and then nothing is written
+        /// and the grid keeps what was typed.
         /// </summary>
         public bool Save() {
             Grid.EndEdit();
@@ -161,6 +162,7 @@ namespace SolvoRio.Library.StandardForm {
             using (NpgsqlTransaction tx = _Connect.SQL_Connection.BeginTransaction()) {
                 da.AcceptChangesDuringUpdate = false;
                 try { da.Update(Table); } catch (PostgresException ex) { MessageBox.Show(ex.MessageText, Text); return false; }
+                catch (DBConcurrencyException) { MessageBox.Show("A row was changed elsewhere since this screen was loaded: close it and open it again.", Text); return false; }
                 tx.Commit();
             }
             Load_Table();
