@@ -917,10 +917,10 @@ namespace SolvoRio.eManifest_System
             // CopyVAN_MenuItem
             // 
             this.CopyVAN_MenuItem.Caption = "Dupl. Journey";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeRibbonItems();
+            InitializeRibbonItemsAndEditors();
+            InitializeRibbonItemsAndPages();
+            InitializePagesAndLayout();
         }
         #endregion
     }

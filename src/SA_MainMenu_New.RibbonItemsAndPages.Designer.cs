@@ -9,7 +9,7 @@ namespace SolvoRio.eManifest_System
         /// <summary>
         /// Wires ribbon items and page groups; link order sets on-screen order.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeRibbonItemsAndPages()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(SA_MainMenu_New));
             this.MFTReport.Caption = "MFT   Report";

@@ -4,7 +4,7 @@ namespace SolvoRio.eManifest_System {
 
 	public partial class SA_MainMenu_New {
         
-        private void InitializeComponentPart2() {
+        private void InitializeRibbonItems() {
            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SolvoRio.eManifest_System.SA_MainMenu_New));
            this.CopyVAN_MenuItem.Id = 8;
            this.CopyVAN_MenuItem.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("CopyVAN_MenuItem.ImageOptions.Image")));

@@ -20,7 +20,7 @@ namespace SolvoRio.eManifest_System
 		/// Image lookups use keys like "Name.ImageOptions.Image", so renaming an item requires
 		/// renaming its resource entries too.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeRibbonItemsAndEditors()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(SA_MainMenu_New));
 			EditorButtonImageOptions buttonImageOptions = new EditorButtonImageOptions();

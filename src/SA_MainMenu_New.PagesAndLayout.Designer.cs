@@ -17,7 +17,7 @@ namespace SolvoRio.eManifest_System
 {
     public partial class SA_MainMenu_New : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void InitializeComponentPart5()
+        private void InitializePagesAndLayout()
         {
             this.ribbonPageGroup_TC1.Name = "ribbonPageGroup_TC1";
             this.ribbonPageGroup_BP.ItemLinks.Add(this.LocalTrader_MenuItem);
