@@ -59,11 +59,9 @@ namespace SolvoRio.eManifest_System
 
         private void LiveUpdate_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool result;
-            result = Internet.PKNet_Connection(this);
             // The update prompt appears only when the connection check succeeds. On failure, the
             // check itself is left to report the problem.
-            if (result) {
+            if (Internet.PKNet_Connection(this)) {
                 start_UpdateManager();
             }
         }
@@ -73,7 +71,7 @@ namespace SolvoRio.eManifest_System
             // The message box closes by itself after 5000 ms and shows a countdown on the default
             // button. The default is index 0, which is the first button, No. So if nobody answers,
             // the box closes as No and no update starts.
-            XtraMessageBoxArgs args = new XtraMessageBoxArgs(null, null, null, null, null, null, 0, DefaultBoolean.Default, 0);
+            XtraMessageBoxArgs args = new XtraMessageBoxArgs(null, null, null, null, null, null, 0, DefaultBoolean.Default, MessageBoxIcon.None);
             args.AutoCloseOptions.Delay = 5000;
             args.Caption = "Update Manager";
             args.Text = "This requires to close the application.Do you want to continue?";
@@ -137,8 +135,7 @@ namespace SolvoRio.eManifest_System
 
         private void barCheckItem3_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            string ApplID = "UnifySA";
-            if (SolvoRio.RA_LiveServices.Version_Control.Live_Checking(ApplID).Priority == "Z") {
+            if (SolvoRio.RA_LiveServices.Version_Control.Live_Checking(Appl_ID).Priority == "Z") {
             }
         }
 
@@ -146,8 +143,7 @@ namespace SolvoRio.eManifest_System
         {
             // The connection check runs before the visibility test. So with no connection, even
             // hiding an open news panel does nothing.
-            bool r1 = Internet.PKNet_Connection(this);
-            if (!r1) {
+            if (!Internet.PKNet_Connection(this)) {
                 return;
             }
             DataSet dsTable = new DataSet();

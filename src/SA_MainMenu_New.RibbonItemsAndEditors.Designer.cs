@@ -90,7 +90,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem7.Id = 19;
 			barSubItem7.ImageOptions.Image = (Image)resources.GetObject("barSubItem7.ImageOptions.Image");
 			barSubItem7.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem7.ImageOptions.LargeImage");
-			barSubItem7.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem7.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(CancelMstrMFT_Menu),
 				new LinkPersistInfo(CancelMstrMFT_Edit),
@@ -119,7 +119,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem_OceanInquiry.Id = 25;
 			barSubItem_OceanInquiry.ImageOptions.Image = (Image)resources.GetObject("barSubItem_OceanInquiry.ImageOptions.Image");
 			barSubItem_OceanInquiry.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem_OceanInquiry.ImageOptions.LargeImage");
-			barSubItem_OceanInquiry.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem_OceanInquiry.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(BarLinkUserDefines.PaintStyle, TradeDoc_Status, "", true, true, true, 0, null, BarItemPaintStyle.CaptionGlyph),
 				new LinkPersistInfo(ListOcean_ByJourneySCN, true),
@@ -147,7 +147,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem9.Id = 28;
 			barSubItem9.ImageOptions.Image = (Image)resources.GetObject("barSubItem9.ImageOptions.Image");
 			barSubItem9.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem9.ImageOptions.LargeImage");
-			barSubItem9.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem9.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(MultiMode_Menu, true),
 				new LinkPersistInfo(uCustomsLocation_Menu),
@@ -176,7 +176,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem10.Caption = "Vehicle";
 			barSubItem10.Id = 32;
 			barSubItem10.ImageOptions.Image = (Image)resources.GetObject("barSubItem10.ImageOptions.Image");
-			barSubItem10.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem10.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(CarType_Menu),
 				new LinkPersistInfo(VehicleBrand_Menu),
@@ -195,7 +195,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem11.Id = 35;
 			barSubItem11.ImageOptions.Image = (Image)resources.GetObject("barSubItem11.ImageOptions.Image");
 			barSubItem11.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem11.ImageOptions.LargeImage");
-			barSubItem11.LinksPersistInfo.AddRange(new LinkPersistInfo[6]
+			barSubItem11.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(PurposeCall_Menu),
 				new LinkPersistInfo(CargoClass_Menu),
@@ -222,7 +222,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem12.Id = 37;
 			barSubItem12.ImageOptions.Image = (Image)resources.GetObject("barSubItem12.ImageOptions.Image");
 			barSubItem12.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem12.ImageOptions.LargeImage");
-			barSubItem12.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem12.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(MFTAmendNew_Menu),
 				new LinkPersistInfo(MFTAmend_Edit),
@@ -243,7 +243,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem_UserName.Alignment = BarItemLinkAlignment.Right;
 			barSubItem_UserName.Caption = "UserName";
 			barSubItem_UserName.Id = 40;
-			barSubItem_UserName.LinksPersistInfo.AddRange(new LinkPersistInfo[2]
+			barSubItem_UserName.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(ChangePassword_Menu),
 				new LinkPersistInfo(DisplayUser_Menu)
@@ -260,7 +260,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem13.Caption = "Vessle Code";
 			barSubItem13.Id = 44;
 			barSubItem13.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barSubItem13.ImageOptions.SvgImage");
-			barSubItem13.LinksPersistInfo.AddRange(new LinkPersistInfo[1]
+			barSubItem13.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(SMKVslType_Menu)
 			});
@@ -269,7 +269,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem14.Id = 45;
 			barSubItem14.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barSubItem14.ImageOptions.SvgImage");
 			barSubItem14.ImageOptions.SvgImageSize = new Size(32, 32);
-			barSubItem14.LinksPersistInfo.AddRange(new LinkPersistInfo[2]
+			barSubItem14.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(HSCode6_MenuItem),
 				new LinkPersistInfo(HSCode_RecListing)
@@ -283,7 +283,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem15.Caption = "Vessel Info";
 			barSubItem15.Id = 47;
 			barSubItem15.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barSubItem15.ImageOptions.SvgImage");
-			barSubItem15.LinksPersistInfo.AddRange(new LinkPersistInfo[5]
+			barSubItem15.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(VslID_MenuItem),
 				new LinkPersistInfo(VslProfile_Menu),
@@ -307,7 +307,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem16.Id = 48;
 			barSubItem16.ImageOptions.Image = (Image)resources.GetObject("barSubItem16.ImageOptions.Image");
 			barSubItem16.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem16.ImageOptions.LargeImage");
-			barSubItem16.LinksPersistInfo.AddRange(new LinkPersistInfo[2]
+			barSubItem16.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(UNDG_MenuItem),
 				new LinkPersistInfo(barButtonItem1)
@@ -350,7 +350,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem18.Id = 59;
 			barSubItem18.ImageOptions.Image = (Image)resources.GetObject("barSubItem18.ImageOptions.Image");
 			barSubItem18.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem18.ImageOptions.LargeImage");
-			barSubItem18.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem18.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(POTerminal_Menu, true),
 				new LinkPersistInfo(EntryPoint_MenuItem, true),
@@ -364,7 +364,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem19.Caption = "NOC Apply";
 			barSubItem19.Id = 61;
 			barSubItem19.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barSubItem19.ImageOptions.SvgImage");
-			barSubItem19.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem19.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(NOCNew_Menu),
 				new LinkPersistInfo(barButtonItem18),
@@ -386,7 +386,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem20.Id = 65;
 			barSubItem20.ImageOptions.Image = (Image)resources.GetObject("barSubItem20.ImageOptions.Image");
 			barSubItem20.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barSubItem20.ImageOptions.SvgImage");
-			barSubItem20.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem20.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(NOCCreate_Menu),
 				new LinkPersistInfo(NOC_EDIT),
@@ -411,7 +411,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem21.Caption = "Amend/ Cancel";
 			barSubItem21.Id = 69;
 			barSubItem21.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barSubItem21.ImageOptions.SvgImage");
-			barSubItem21.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			barSubItem21.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(ChangeSchdDate_Menu),
 				new LinkPersistInfo(barButtonItem7),
@@ -427,7 +427,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem_SubmitMFT.Caption = "Submit MFT";
 			barSubItem_SubmitMFT.Id = 71;
 			barSubItem_SubmitMFT.ImageOptions.SvgImage = Resources.outlookexport;
-			barSubItem_SubmitMFT.LinksPersistInfo.AddRange(new LinkPersistInfo[2]
+			barSubItem_SubmitMFT.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(SubmitMFT_Menu),
 				new LinkPersistInfo(Submit_EachTradeDoc, true)
@@ -440,7 +440,7 @@ namespace SolvoRio.eManifest_System
 			MsgCenter.Name = "MsgCenter";
 			MC_Message.AutoHeight = false;
 			buttonImageOptions.Location = ImageLocation.MiddleCenter;
-			MC_Message.Buttons.AddRange(new EditorButton[1]
+			MC_Message.Buttons.AddRange(new EditorButton[]
 			{
 				new EditorButton(ButtonPredefines.Combo, "", -1, true, true, false, buttonImageOptions, new KeyShortcut(Keys.None), appearance, appearanceHovered, appearancePressed, appearanceDisabled, "", null, null, ToolTipAnchor.Default)
 			});
@@ -474,7 +474,7 @@ namespace SolvoRio.eManifest_System
 			UM_Text.AppearanceReadOnly.ForeColor = Color.White;
 			UM_Text.AppearanceReadOnly.Options.UseForeColor = true;
 			UM_Text.AutoHeight = false;
-			UM_Text.Buttons.AddRange(new EditorButton[1]
+			UM_Text.Buttons.AddRange(new EditorButton[]
 			{
 				new EditorButton(ButtonPredefines.Combo)
 			});
@@ -485,7 +485,7 @@ namespace SolvoRio.eManifest_System
 			uCustomsCode.Id = 82;
 			uCustomsCode.ImageOptions.Image = (Image)resources.GetObject("uCustomsCode.ImageOptions.Image");
 			uCustomsCode.ImageOptions.LargeImage = (Image)resources.GetObject("uCustomsCode.ImageOptions.LargeImage");
-			uCustomsCode.LinksPersistInfo.AddRange(new LinkPersistInfo[3]
+			uCustomsCode.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(barSubItem11),
 				new LinkPersistInfo(barSubItem10, true),
@@ -500,7 +500,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem_General.Caption = "General Code ";
 			barSubItem_General.Id = 84;
 			barSubItem_General.ImageOptions.Image = (Image)resources.GetObject("barSubItem_General.ImageOptions.Image");
-			barSubItem_General.LinksPersistInfo.AddRange(new LinkPersistInfo[1]
+			barSubItem_General.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(uC_CargoClass)
 			});
@@ -526,7 +526,7 @@ namespace SolvoRio.eManifest_System
 			barSubItem3.Id = 89;
 			barSubItem3.ImageOptions.Image = (Image)resources.GetObject("barSubItem3.ImageOptions.Image");
 			barSubItem3.ImageOptions.LargeImage = (Image)resources.GetObject("barSubItem3.ImageOptions.LargeImage");
-			barSubItem3.LinksPersistInfo.AddRange(new LinkPersistInfo[2]
+			barSubItem3.LinksPersistInfo.AddRange(new LinkPersistInfo[]
 			{
 				new LinkPersistInfo(ISO_CTType),
 				new LinkPersistInfo(ISO_CTSizeType)

@@ -195,7 +195,7 @@ namespace SolvoRio.eManifest_System
             this.SO_StatusInquiry.Id = 35;
             this.SO_StatusInquiry.ImageOptions.Image = (global::System.Drawing.Image)resources.GetObject("SO_StatusInquiry.ImageOptions.Image");
             this.SO_StatusInquiry.Name = "SO_StatusInquiry";
-            this.SO_StatusInquiry.RibbonStyle = (DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large);
+            this.SO_StatusInquiry.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.SO_StatusInquiry.ItemClick += new global::DevExpress.XtraBars.ItemClickEventHandler(this.SO_StatusInquiry_ItemClick);
             this.barCheckItem3.Caption = "SA System Version ";
             this.barCheckItem3.Id = 36;
@@ -235,7 +235,7 @@ namespace SolvoRio.eManifest_System
                 new global::DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem3)
             });
             this.barSubItem29.Name = "barSubItem29";
-            this.barSubItem29.RibbonStyle = (DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large);
+            this.barSubItem29.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.FOT_CargoList.Caption = "CargoList";
             this.FOT_CargoList.Id = 43;
             this.FOT_CargoList.ImageOptions.Image = (global::System.Drawing.Image)resources.GetObject("FOT_CargoList.ImageOptions.Image");
@@ -250,7 +250,7 @@ namespace SolvoRio.eManifest_System
                 new global::DevExpress.XtraBars.LinkPersistInfo(this.FOT_CargoList)
             });
             this.FOTStatus_Menu.Name = "FOTStatus_Menu";
-            this.FOTStatus_Menu.RibbonStyle = (DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large);
+            this.FOTStatus_Menu.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.Journey_SOCStatus.Caption = "SOC Status";
             this.Journey_SOCStatus.Id = 45;
             this.Journey_SOCStatus.Name = "Journey_SOCStatus";
@@ -393,21 +393,21 @@ namespace SolvoRio.eManifest_System
             this.ribbonPageGroup24.ItemLinks.Add(this.uVslProfile_Menu, true);
             this.ribbonPageGroup24.Name = "ribbonPageGroup24";
             this.ribbonPageGroup24.Text = "uCustoms Vessel";
-            this.ribbonPageGroup38.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.ribbonPageGroup38.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.ribbonPageGroup38.Name = "ribbonPageGroup38";
-            this.uCustomsResp_Menu.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.uCustomsResp_Menu.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.uCustomsResp_Menu.ItemLinks.Add(this.uResponse_Menu);
             this.uCustomsResp_Menu.Name = "uCustomsResp_Menu";
             this.uCustomsResp_Menu.Text = "Responses";
-            this.ribbonPageGroup25.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.ribbonPageGroup25.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.ribbonPageGroup25.Name = "ribbonPageGroup25";
-            this.ribbonPageGroup13.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.ribbonPageGroup13.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.ribbonPageGroup13.ItemLinks.Add(this.LiveUpdate_MenuItem);
             this.ribbonPageGroup13.ItemLinks.Add(this.CodeListUpdate_MenuItem, true);
             this.ribbonPageGroup13.ItemLinks.Add(this.barSubItem29, true);
             this.ribbonPageGroup13.Name = "ribbonPageGroup13";
             this.ribbonPageGroup13.Text = "System Update";
-            this.ribbonPageGroup_MsgCenter.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.ribbonPageGroup_MsgCenter.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.ribbonPageGroup_MsgCenter.Enabled = false;
             this.ribbonPageGroup_MsgCenter.ItemLinks.Add(this.MsgCenter);
             this.ribbonPageGroup_MsgCenter.Name = "ribbonPageGroup_MsgCenter";
@@ -415,7 +415,7 @@ namespace SolvoRio.eManifest_System
             this.ribbonPageGroup2.Name = "ribbonPageGroup2";
             this.ribbonPageGroup42.ItemLinks.Add(this.ApplClode_MenuItem);
             this.ribbonPageGroup42.Name = "ribbonPageGroup42";
-            this.ribbonPageGroup36.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.ribbonPageGroup36.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.ribbonPageGroup36.ItemLinks.Add(this.barButtonItem8);
             this.ribbonPageGroup36.Name = "ribbonPageGroup36";
             this.ribbonPage2.Groups.AddRange(new global::DevExpress.XtraBars.Ribbon.RibbonPageGroup[]
@@ -513,7 +513,7 @@ namespace SolvoRio.eManifest_System
             this.ribbonPageGroup_API.Name = "ribbonPageGroup_API";
             this.ribbonPageGroup_API.Text = "API Upload";
             this.ribbonPageGroup_API.Visible = false;
-            this.ribbonPageGroup5.Alignment = (DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far);
+            this.ribbonPageGroup5.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
             this.ribbonPageGroup5.ItemLinks.Add(this.barSubItem27);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.Text = "ribbonPageGroup5";

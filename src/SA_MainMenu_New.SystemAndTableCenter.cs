@@ -575,16 +575,14 @@ namespace SolvoRio.eManifest_System
         /// </summary>
         int GetValue_Version (string _Version)
         {
-            int iValue = 0;
             // A string without a dot throws IndexOutOfRangeException at aValue[1]. Non-numeric
             // parts, or a joined value beyond the Int32 range, make Convert.ToInt32 throw.
             string[] aValue = _Version.Split('.');
             // Concatenating rather than weighting the parts means "4.10" gives 410, which compares
             // higher than "5.0" at 50.
-            string _Value = aValue[0].ToString().Trim() + aValue[1].ToString().Trim(); // For .Net Version
+            string _Value = aValue[0].Trim() + aValue[1].Trim(); // For .Net Version
 
-            iValue = Convert.ToInt32(_Value);
-            return iValue;
+            return Convert.ToInt32(_Value);
         }
 
         private void SO_StatusInquiry_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
