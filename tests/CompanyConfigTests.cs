@@ -12,7 +12,7 @@ using SolvoRio.RA_SQL.ConnectSQL;
 using Xunit;
 
 namespace eManifest_SA.Tests {
-    /// <summary>Company info, licence info, the SQL configuration and the signed-in user's screens (issue 4).</summary>
+    /// <summary>Company info, licence info, the SQL configuration and the signed-in user's screens.</summary>
     public class CompanyConfigTests {
         /// <summary>Fills the dialog's text boxes named in pairs (name, text), then answers OK.</summary>
         static Func<Form, DialogResult> Fill(params string[] aNameText) {

@@ -9,7 +9,7 @@ using SolvoRio.RA_SQL.ConnectSQL;
 using Xunit;
 
 namespace eManifest_SA.Tests {
-    /// <summary>Posting to history and the history inquiries (issue 8).</summary>
+    /// <summary>Posting to history and the history inquiries.</summary>
     public class HistoryTests {
         /// <summary>
         /// SCN-OLD (accepted) and SCN-CAN (cancelled) sail before 2024-02-01; SCN-LATE (accepted)

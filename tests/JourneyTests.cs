@@ -11,7 +11,7 @@ using SolvoRio.RA_SQL.ConnectSQL;
 using Xunit;
 
 namespace eManifest_SA.Tests {
-    /// <summary>Issue 5: journey (SCN) entry, submission to the customs gateway stand-in, status and tracking.</summary>
+    /// <summary>Journey (SCN) entry, submission to the customs gateway stand-in, status and tracking.</summary>
     public class JourneyTests : IDisposable {
         readonly SA_MainMenu_New main;
         Process gateway;

@@ -133,14 +133,14 @@ namespace eManifest_SA.Tests {
             Control accordion = UiHelper.Field<Control>(_Main, "accordionControl1");
             UiHelper.Click(_Main, "barButtonItem8_ItemClick");
             Assert.True(accordion.Visible);
-            Assert.Equal(2, ((DataTable)UiHelper.Field<object>(_Main, "gridControl1").GetType().GetProperty("DataSource").GetValue(UiHelper.Field<object>(_Main, "gridControl1"))).Rows.Count);
+            Assert.Equal(2, ((DataTable)UiHelper.Field<DevExpress.XtraGrid.GridControl>(_Main, "gridControl1").DataSource).Rows.Count);
             UiHelper.Click(_Main, "barButtonItem8_ItemClick");
             Assert.False(accordion.Visible);
         }
 
         [Fact]
         public void Notify_On_An_Empty_Feed_Says_No_News() {
-            string uEmpty = Path.Combine(Path.GetTempPath(), "w7_empty_feed");
+            string uEmpty = Path.Combine(Path.GetTempPath(), "emanifest_empty_feed");
             Directory.CreateDirectory(uEmpty);
             File.WriteAllText(Path.Combine(uEmpty, "News.csv"), "News_Date:DateTime,Title,Detail\n");
             _Live.Start(uEmpty);
@@ -180,7 +180,7 @@ namespace eManifest_SA.Tests {
 
         [Fact]
         public void Live_Update_Yes_Records_The_Time_And_Starts_The_Updater() {
-            string uWork = Path.Combine(Path.GetTempPath(), "w7_liveupdate"), uCwd = Environment.CurrentDirectory;
+            string uWork = Path.Combine(Path.GetTempPath(), "emanifest_liveupdate"), uCwd = Environment.CurrentDirectory;
             string uPatch = Path.Combine(Application.StartupPath, "LiveUpdate_TestProbe.txt");
             string uUpdater = Path.Combine(UiHelper.Root, "stubs/UpdateManager/bin/Debug/net48/RAUpdate_MainShell.exe");
             if (Directory.Exists(uWork)) { Directory.Delete(uWork, true); }
@@ -188,7 +188,7 @@ namespace eManifest_SA.Tests {
             Directory.CreateDirectory(Path.Combine(uWork, "LiveUpdate"));
             File.Copy(uUpdater, Path.Combine(uWork, "UpdateManager/RAUpdate_MainShell.exe"));
             // Under Mono the caller's File.Exists reads "UpdateManager\RAUpdate_MainShell.exe" as one file name.
-            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ln", "-s UpdateManager/RAUpdate_MainShell.exe 'UpdateManager\\RAUpdate_MainShell.exe'") { WorkingDirectory = uWork, UseShellExecute = false }).WaitForExit();
+            Process.Start(new ProcessStartInfo("ln", "-s UpdateManager/RAUpdate_MainShell.exe 'UpdateManager\\RAUpdate_MainShell.exe'") { WorkingDirectory = uWork, UseShellExecute = false }).WaitForExit();
             File.WriteAllText(Path.Combine(uWork, "LiveUpdate/LiveUpdate_TestProbe.txt"), "patch");
             Environment.CurrentDirectory = uWork;
             try {

@@ -20,7 +20,7 @@ namespace eManifest_SA.Tests {
             UiHelper.Empty_Database();
             Assert.False(SolvoRio.RA_Menu.LibraryTrx.UserPassword.SignIn("ADMIN", ""));
             SolvoRio.RA_Global.UserAccount.Local.UserID = "ADMIN";
-            var msgs = UiHelper.Answer(() => { });
+            System.Collections.Generic.List<string> msgs;
             Form frm = UiHelper.Start(out msgs);
             try {
                 Assert.Contains(msgs, m => m.Contains("Company Detail BLANK"));

@@ -1,4 +1,4 @@
-// Stands in for the customs gateway: takes the program's SCN/MFT/AMD/CAN XML messages over HTTP (see GATEWAY protocol), checks them and answers Accepted with a reference number or Rejected with the errors.
+// Stands in for the customs gateway: takes the program's SCN/MFT/AMD/CAN XML messages (built by src/RA_ShareTool/Network/uCustomsGateway.cs) over HTTP, checks them and answers Accepted with a reference number or Rejected with the errors.
 // What it accepted and its reference counters last across restarts in a state file: one "Kind<TAB>Key[<TAB>Count]" line each.
 using System;
 using System.Collections.Generic;

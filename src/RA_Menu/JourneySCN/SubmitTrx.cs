@@ -8,7 +8,7 @@ using SolvoRio.RA_SQL.ConnectSQL;
 
 namespace SolvoRio.RA_Menu.JourneySCN {
     public static class SubmitTrx {
-        static readonly string[] aField = { "SCN_No", "Vessel_ID", "Vessel_Name", "Voyage_No", "Call_Sign", "Port_Code", "Purpose_Call", "ETA", "ETD" };
+        static readonly string[] Journey_Fields = { "SCN_No", "Vessel_ID", "Vessel_Name", "Voyage_No", "Call_Sign", "Port_Code", "Purpose_Call", "ETA", "ETD" };
 
         /// <summary>
         /// Submits one journey not yet accepted to the customs gateway (SCN message) and marks it
@@ -19,7 +19,7 @@ namespace SolvoRio.RA_Menu.JourneySCN {
             string uSCN = SCN_Entry.Pick_Journey(_Owner, uCaption, "Accepted");
             if (uSCN == null) { return; }
             DataRow rJourney = ByAppConfig.GetTable("SELECT * FROM JourneySCN WHERE SCN_No = @p0", uSCN).Rows[0];
-            string uXML = uCustomsGateway.Message("SCN", new XElement("Journey", aField.Select(f => new XElement(f, rJourney[f]))));
+            string uXML = uCustomsGateway.Message("SCN", new XElement("Journey", Journey_Fields.Select(f => new XElement(f, rJourney[f]))));
             string uRef_No, uErrors;
             string uStatus = uCustomsGateway.Submit("SCN", uSCN, null, uXML, out uRef_No, out uErrors);
             if (uStatus == null) { MessageBox.Show(uCustomsGateway.Unreachable_Text, uCaption); return; }
