@@ -22,7 +22,7 @@ namespace SolvoRio.RA_LiveServices {
             for (int i = 0; i + 1 < aQuery.Length; i += 2) {
                 uQuery += (uQuery == "" ? "?" : "&") + aQuery[i] + "=" + Uri.EscapeDataString(aQuery[i + 1] ?? "");
             }
-            HttpWebRequest req = (HttpWebRequest)WebRequest.Create(URL + _Service + uQuery);
+            WebRequest req = WebRequest.Create(URL + _Service + uQuery);
             req.Proxy = null;
             req.Timeout = 10000;
             DataSet dsTable = new DataSet();
